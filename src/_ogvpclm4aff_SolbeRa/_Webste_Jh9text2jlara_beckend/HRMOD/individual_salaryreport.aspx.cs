@@ -1,0 +1,735 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Web;
+using System.Web.Services;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using FarPoint.Web.Spread;
+using MySql.Data.MySqlClient;
+
+public partial class Individual_SalaryReport : System.Web.UI.Page
+{
+    protected global::System.Web.UI.WebControls.TextBox txtsms;
+    protected global::System.Web.UI.UpdatePanel updsms;
+    protected global::System.Web.UI.WebControls.Button btnsendsms;
+    protected global::System.Web.UI.WebControls.Label lblnotification;
+    protected global::System.Web.UI.WebControls.Label lblsubject;
+    protected global::System.Web.UI.WebControls.TextBox txtsubject;
+    protected global::System.Web.UI.WebControls.Label lblnote;
+    protected global::System.Web.UI.WebControls.TextBox txtbodycontant;
+    protected global::System.Web.UI.HtmlControls.HtmlTable Tablenote;
+    protected global::System.Web.UI.WebControls.Panel emailpanel;
+    protected global::FarPoint.Web.Spread.FpSpread FpSpread1;
+    protected global::System.Web.UI.WebControls.CheckBoxList cblcolumnorder;
+    protected global::System.Web.UI.WebControls.ListBox lstcolorder;
+    protected global::System.Web.UI.WebControls.Panel pcolumnorder;
+    protected global::AjaxControlToolkit.CollapsiblePanelExtender cpecolumnorder;
+    protected global::System.Web.UI.UpdatePanel updcolumn;
+    protected global::System.Web.UI.WebControls.Label lblnorec;
+    protected global::FarPoint.Web.Spread.FpSpread fpsalary;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div1;
+    protected global::System.Web.UI.WebControls.Label lblsmserror;
+    protected global::System.Web.UI.WebControls.Label lblexcel;
+    protected global::System.Web.UI.WebControls.TextBox txtexcel;
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender56;
+    protected global::System.Web.UI.WebControls.Button btnexcel;
+    protected global::System.Web.UI.WebControls.Button btnPrintNew;
+    protected global::System.Web.UI.WebControls.DropDownList ddl_colbank;
+    protected global::System.Web.UI.WebControls.LinkButton lnk_btn_print;
+    protected global::System.Web.UI.WebControls.CheckBox chkIncLopAmnt;
+    protected global::System.Web.UI.WebControls.CheckBox chksms;
+    protected global::System.Web.UI.WebControls.CheckBox chkmail;
+    protected global::System.Web.UI.WebControls.CheckBox cb_partimestaff;
+    protected global::System.Web.UI.WebControls.CheckBox cb_relived;
+    protected global::System.Web.UI.WebControls.CheckBox cb_hold;
+    protected global::System.Web.UI.WebControls.Button btngo;
+    protected global::System.Web.UI.WebControls.Button btnpayslip;
+    protected global::System.Web.UI.WebControls.Button btnsalcer;
+    protected global::System.Web.UI.WebControls.Label lblorder;
+    protected global::System.Web.UI.WebControls.DropDownList ddlorder;
+    protected global::System.Web.UI.WebControls.Label Labelfilter;
+    protected global::System.Web.UI.WebControls.Image Imagefilter;
+    protected global::System.Web.UI.WebControls.Panel pheaderfilter;
+    protected global::System.Web.UI.WebControls.CheckBox CheckBox_column;
+    protected global::System.Web.UI.WebControls.LinkButton lnk_columnorder;
+    protected global::System.Web.UI.WebControls.TextBox tborder;
+    protected global::System.Web.UI.WebControls.Button btnprintmaster;
+    protected global::System.Web.UI.WebControls.Button btnprintset;
+    protected global::System.Web.UI.WebControls.Button btn_finalsettlement;
+    protected global::ASP.usercontrols_printmaster_ascx Printcontrol;
+    protected global::ASP.usercontrols_gridprintmaster_ascx GridPrintmaster;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl rprint;
+    protected global::System.Web.UI.WebControls.Label lblsmstype;
+    protected global::System.Web.UI.WebControls.DropDownList ddlsmstype;
+    protected global::System.Web.UI.WebControls.Label lblpurpose1;
+    protected global::System.Web.UI.WebControls.DropDownList ddlpurpose;
+    protected global::FarPoint.Web.Spread.FpSpread FpSpread2;
+    protected global::System.Web.UI.WebControls.Label lblpurpose;
+    protected global::System.Web.UI.WebControls.Button btnsum;
+    protected global::System.Web.UI.WebControls.DropDownList ddlpurposemsg;
+    protected global::System.Web.UI.WebControls.Button btndiff;
+    protected global::System.Web.UI.WebControls.TextBox txtpurposemsg;
+    protected global::System.Web.UI.WebControls.Button btnsavepur;
+    protected global::System.Web.UI.WebControls.Button btnexitpur;
+    protected global::System.Web.UI.WebControls.Label lblerrorpur;
+    protected global::System.Web.UI.WebControls.Panel templatepanel;
+    protected global::System.Web.UI.WebControls.Label lblpurtype;
+    protected global::System.Web.UI.WebControls.Label lblpurposecaption;
+    protected global::System.Web.UI.WebControls.TextBox txtpurposecaption;
+    protected global::System.Web.UI.WebControls.Button btnpurposeadd;
+    protected global::System.Web.UI.WebControls.Button btnpurposeexit;
+    protected global::System.Web.UI.WebControls.Panel purposepanel;
+    protected global::System.Web.UI.WebControls.Button btnaddtemplate;
+    protected global::System.Web.UI.WebControls.Button btndeletetemplate;
+    protected global::System.Web.UI.WebControls.Button Button1;
+    protected global::System.Web.UI.WebControls.Panel Panel4;
+    protected global::System.Web.UI.WebControls.HiddenField hidden2;
+    protected global::AjaxControlToolkit.ModalPopupExtender modalpopupex1;
+    protected global::System.Web.UI.WebControls.Label lblconformationmsg;
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td2;
+    protected global::System.Web.UI.WebControls.Image img2;
+    protected global::System.Web.UI.WebControls.Label lblsmstechmsg;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel2;
+    protected global::System.Web.UI.WebControls.Button btnsmsok;
+    protected global::System.Web.UI.WebControls.Button btnsmscancel;
+    protected global::System.Web.UI.WebControls.Panel telvoza;
+    protected global::System.Web.UI.WebControls.HiddenField hidden3;
+    protected global::AjaxControlToolkit.ModalPopupExtender modalpoppupemail;
+    protected global::System.Web.UI.WebControls.Label Label1;
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td1;
+    protected global::System.Web.UI.WebControls.Image Image2;
+    protected global::System.Web.UI.WebControls.Label lblemailalart;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel1;
+    protected global::System.Web.UI.WebControls.Button btnemailok;
+    protected global::System.Web.UI.WebControls.Button btnemailcancel;
+    protected global::System.Web.UI.WebControls.Label lopdatehidden;
+    protected global::System.Web.UI.WebControls.Panel panelsuper;
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton2;
+    protected global::System.Web.UI.WebControls.CheckBox chkselall;
+    protected global::System.Web.UI.WebControls.CheckBoxList chkcollege;
+    protected global::System.Web.UI.HtmlControls.HtmlTable collinfo;
+    protected global::System.Web.UI.WebControls.Button btnsavehead;
+    protected global::System.Web.UI.WebControls.Button btnexithead;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl popheader;
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton1;
+    protected global::System.Web.UI.WebControls.TextBox txt_pagename;
+    protected global::System.Web.UI.WebControls.CheckBox chk_pfrepo;
+    protected global::System.Web.UI.WebControls.CheckBox chk_pageno;
+    protected global::System.Web.UI.WebControls.CheckBox chk_showheader;
+    protected global::System.Web.UI.WebControls.CheckBox chk_showfooter;
+    protected global::System.Web.UI.WebControls.CheckBox chk_grandtot;
+    protected global::System.Web.UI.WebControls.CheckBox cbincbaslop;
+    protected global::System.Web.UI.HtmlControls.HtmlTable Table2;
+    protected global::System.Web.UI.WebControls.Button btnprintsave;
+    protected global::System.Web.UI.WebControls.Button btnprintexit;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl popprint;
+    protected global::System.Web.UI.WebControls.Label lbl_alert;
+    protected global::System.Web.UI.WebControls.Button btn_errorclose;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl pnl2;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl imgdiv2;
+    protected global::System.Web.UI.WebControls.Label lblpagename;
+    protected global::System.Web.UI.WebControls.TextBox txtaddpage;
+    protected global::System.Web.UI.WebControls.Button btnaddreason;
+    protected global::System.Web.UI.WebControls.Button btnexitreason;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl addreason;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl popdiv;
+    protected global::System.Web.UI.WebControls.Label lbl_print;
+    protected global::System.Web.UI.WebControls.TextBox txt_print;
+    protected global::System.Web.UI.WebControls.Button btn_printSave;
+    protected global::System.Web.UI.WebControls.Button btn_printexit;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl Div5;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl printpopup;
+    protected global::System.Web.UI.WebControls.Label lblsavealert;
+    protected global::System.Web.UI.WebControls.Button btnerrclose;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl alertdiv;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl img_div1;
+    protected global::System.Web.UI.WebControls.Panel pnldept;
+    protected global::AjaxControlToolkit.PopupControlExtender pnlextnder;
+    protected global::System.Web.UI.UpdatePanel updept;
+    protected global::System.Web.UI.WebControls.TextBox txt_desig;
+    protected global::System.Web.UI.WebControls.CheckBox cb_desig;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_desig;
+    protected global::System.Web.UI.WebControls.Panel pnldes;
+    protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender1;
+    protected global::System.Web.UI.UpdatePanel updesi;
+    protected global::System.Web.UI.WebControls.TextBox txt_staffcat;
+    protected global::System.Web.UI.WebControls.CheckBox cb_staffcat;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_staffcat;
+    protected global::System.Web.UI.WebControls.Panel pnl_staffcat;
+    protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender2;
+    protected global::System.Web.UI.UpdatePanel upstaffcat;
+    protected global::System.Web.UI.WebControls.TextBox txt_stafftyp;
+    protected global::System.Web.UI.WebControls.CheckBox cb_stafftyp;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_stafftyp;
+    protected global::System.Web.UI.WebControls.Panel pnlstafftyp;
+    protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender3;
+    protected global::System.Web.UI.UpdatePanel updstafftype;
+    protected global::System.Web.UI.WebControls.TextBox txtpaymode;
+    protected global::System.Web.UI.WebControls.CheckBox cb_paymode;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_paymode;
+    protected global::System.Web.UI.WebControls.Panel pnlpaymode;
+    protected global::AjaxControlToolkit.PopupControlExtender popuppaymode;
+    protected global::System.Web.UI.UpdatePanel updpaymode;
+    protected global::System.Web.UI.WebControls.LinkButton lb_header;
+    protected global::System.Web.UI.WebControls.LinkButton lb_footer;
+    protected global::System.Web.UI.WebControls.LinkButton lb_print;
+    protected global::System.Web.UI.WebControls.Button btnplus;
+    protected global::System.Web.UI.WebControls.DropDownList ddladdreason;
+    protected global::System.Web.UI.WebControls.Button btnminus;
+    protected global::System.Web.UI.WebControls.CheckBox chk_amnt;
+    protected global::System.Web.UI.WebControls.CheckBox chk_loandet;
+    protected global::System.Web.UI.WebControls.CheckBox chkAccNo;
+    protected global::System.Web.UI.WebControls.CheckBox chkShowPF;
+    protected global::System.Web.UI.WebControls.Label lbl_collBank;
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    protected global::System.Web.UI.WebControls.Label lblcollege;
+    protected global::System.Web.UI.WebControls.DropDownList ddlcollege;
+    protected global::System.Web.UI.WebControls.DropDownList ddl_mon;
+    protected global::System.Web.UI.WebControls.DropDownList ddl_year;
+    protected global::System.Web.UI.WebControls.TextBox txtstaffcode;
+    protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender6;
+    protected global::System.Web.UI.WebControls.TextBox txtstaffname;
+    protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender1;
+    protected global::System.Web.UI.WebControls.CheckBox cb_all;
+    protected global::System.Web.UI.UpdatePanel upall;
+    protected global::System.Web.UI.WebControls.CheckBox cb_deduct;
+    protected global::System.Web.UI.UpdatePanel upded;
+    protected global::System.Web.UI.WebControls.CheckBox cbleavecat;
+    protected global::System.Web.UI.UpdatePanel updlevcat;
+    protected global::System.Web.UI.WebControls.TextBox txt_dept;
+    protected global::System.Web.UI.WebControls.CheckBox cb_dept;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_dept;
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton3;
+
+    static string Connection
+    {
+        get { return ConfigurationManager.ConnectionStrings["hr"].ConnectionString; }
+    }
+
+    static MySqlCommand Command(MySqlConnection con, string sql, object[] values)
+    {
+        var cmd = new MySqlCommand(sql, con);
+        for (int i = 0; i < values.Length; i++)
+            cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+        return cmd;
+    }
+
+    /// <summary>Runs a query whose values are @p0, @p1, ... in the order given.</summary>
+    static DataTable Select(string sql, params object[] values)
+    {
+        using (var con = new MySqlConnection(Connection))
+        {
+            var dt = new DataTable();
+            new MySqlDataAdapter(Command(con, sql, values)).Fill(dt);
+            return dt;
+        }
+    }
+
+    static int Execute(string sql, params object[] values)
+    {
+        using (var con = new MySqlConnection(Connection))
+        {
+            con.Open();
+            return Command(con, sql, values).ExecuteNonQuery();
+        }
+    }
+
+    string collegecode
+    {
+        get { return ddlcollege.SelectedValue; }
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            bindcollege();
+            bindmonthyear();
+            bindcollegelists();
+        }
+        // The staff lookups are static page methods: they take the college, month and staff kinds from here.
+        Session["collegecode"] = collegecode;
+        Session["month"] = ddl_mon.SelectedValue;
+        Session["year"] = ddl_year.SelectedValue;
+        Session["parttime"] = cb_partimestaff.Checked;
+        Session["relived"] = cb_relived.Checked;
+        Session["hold"] = cb_hold.Checked;
+    }
+
+    static string param(List<object> values, object value)
+    {
+        values.Add(value);
+        return "@p" + (values.Count - 1);
+    }
+
+    /// <summary>
+    /// The condition on staffmaster s that takes the college's staff of the kinds the boxes say:
+    /// part-time staff only or none, relieved staff and staff with the month's salary on hold only
+    /// when their boxes are ticked.
+    /// </summary>
+    static string staffkinds(List<object> values, object college, bool parttime, bool relived, bool hold, object month, object year)
+    {
+        string sql = "s.college_code=" + param(values, college) + " and s.parttime=" + param(values, parttime ? 1 : 0);
+        if (!relived)
+            sql += " and s.relieved=0";
+        if (!hold)
+            sql += " and not exists (select 1 from monthlypay h where h.staff_code=s.staff_code and h.salary_hold=1 and h.pay_month="
+                + param(values, month) + " and h.pay_year=" + param(values, year) + ")";
+        return sql;
+    }
+
+    static string sessionkinds(List<object> values)
+    {
+        var s = HttpContext.Current.Session;
+        return staffkinds(values, s["collegecode"], true.Equals(s["parttime"]), true.Equals(s["relived"]), true.Equals(s["hold"]), s["month"], s["year"]);
+    }
+
+    static string[] lookup(string column, string prefixText, int count)
+    {
+        var values = new List<object>();
+        string sql = "select " + column + " from staffmaster s where " + sessionkinds(values) + " and " + column + " like concat("
+            + param(values, prefixText) + ", '%') order by " + column + " limit " + param(values, count);
+        return Select(sql, values.ToArray()).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+    }
+
+    [WebMethod]
+    public static string[] Getstaffcode(string prefixText, int count)
+    {
+        return lookup("staff_code", prefixText, count);
+    }
+
+    [WebMethod]
+    public static string[] Getstaffname(string prefixText, int count)
+    {
+        return lookup("staff_name", prefixText, count);
+    }
+
+    /// <summary>A staff code fills the name and a name fills the code; both empty means all staff.</summary>
+    protected void OntxtstaffnameChange(object sender, EventArgs e)
+    {
+        bool bycode = sender == txtstaffcode;
+        TextBox given = bycode ? txtstaffcode : txtstaffname, other = bycode ? txtstaffname : txtstaffcode;
+        other.Text = "";
+        if (given.Text.Trim() == "")
+            return;
+        var values = new List<object>();
+        DataTable dt = Select("select staff_code, staff_name from staffmaster s where " + sessionkinds(values) + " and "
+            + (bycode ? "staff_code" : "staff_name") + "=" + param(values, given.Text.Trim()), values.ToArray());
+        if (dt.Rows.Count == 0)
+        {
+            alert(bycode ? "Staff Code does not exist" : "Staff Name does not exist");
+            return;
+        }
+        other.Text = Convert.ToString(dt.Rows[0][bycode ? 1 : 0]);
+    }
+
+    void alert(string message)
+    {
+        lbl_alert.Text = message;
+        imgdiv2.Visible = true;
+    }
+
+    protected void cb_parttimestaff_checkedchange(object sender, EventArgs e)
+    {
+        clearreport();
+    }
+
+    protected void cb_relived_checkedchange(object sender, EventArgs e)
+    {
+        clearreport();
+    }
+
+    protected void SalaryHold_checkedchange(object sender, EventArgs e)
+    {
+        clearreport();
+    }
+
+    /// <summary>Staff/Category All: every department, designation, category, type and pay mode, and no one staff member.</summary>
+    protected void cb_all_OnCheckedChanged(object sender, EventArgs e)
+    {
+        foreach (CheckBox all in new[] { cb_dept, cb_desig, cb_staffcat, cb_stafftyp, cb_paymode })
+            all.Checked = cb_all.Checked;
+        cb_dept_CheckedChanged(sender, e);
+        cb_desig_CheckedChanged(sender, e);
+        cb_staffcat_CheckedChanged(sender, e);
+        cb_stafftyp_CheckedChanged(sender, e);
+        cb_paymode_CheckedChanged(sender, e);
+        txtstaffcode.Text = txtstaffname.Text = "";
+    }
+
+    /// <summary>Deduction All and the On Duty / Leave columns change the report's columns: a shown report is built again.</summary>
+    protected void cb_deduct_OnCheckedChanged(object sender, EventArgs e)
+    {
+        if (div1.Visible)
+            btngo_click(sender, e);
+    }
+
+    protected void cbleavecat_OnCheckedChanged(object sender, EventArgs e)
+    {
+        if (div1.Visible)
+            btngo_click(sender, e);
+    }
+
+    void bindcollege()
+    {
+        ddlcollege.DataSource = Select("select college_code, collname from collinfo order by college_code");
+        ddlcollege.DataTextField = "collname";
+        ddlcollege.DataValueField = "college_code";
+        ddlcollege.DataBind();
+    }
+
+    void bindmonthyear()
+    {
+        DateTime today = DateTime.Today;
+        for (int m = 1; m <= 12; m++)
+            ddl_mon.Items.Add(new ListItem(CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName(m), m.ToString()));
+        ddl_mon.SelectedValue = today.Month.ToString();
+        var years = new SortedSet<int>(Select("select distinct pay_year from monthlypay").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+        years.Add(today.Year);
+        foreach (int y in years.Reverse())
+            ddl_year.Items.Add(y.ToString());
+        ddl_year.SelectedValue = today.Year.ToString();
+    }
+
+    /// <summary>Fills every list that depends on the college.</summary>
+    void bindcollegelists()
+    {
+        bindfilter(cbl_dept, cb_dept, txt_dept, "Department", "select dept_code, dept_name from hrdept_master where college_code=@p0 order by dept_name");
+        bindfilter(cbl_desig, cb_desig, txt_desig, "Designation", "select desig_code, desig_name from desig_master where college_code=@p0 order by desig_name");
+        bindfilter(cbl_staffcat, cb_staffcat, txt_staffcat, "Staff Category", "select category_code, category_name from staffcategorizer where college_code=@p0 order by category_name");
+        bindfilter(cbl_stafftyp, cb_stafftyp, txt_stafftyp, "Staff Type", "select stafftype_code, stafftype_name from stafftype_master where college_code=@p0 order by stafftype_name");
+        bindfilter(cbl_paymode, cb_paymode, txtpaymode, "Pay Mode", "select paymode_code, paymode_name from paymode_master order by paymode_name");
+        bindlist(ddl_colbank, Select("select bank_pk, concat(bankname, ' - ', branch) from college_bank where college_code=@p0 order by bankname", collegecode));
+        ddl_colbank.Items.Insert(0, new ListItem("All", ""));
+        bindlist(ddladdreason, Select("select page_name, page_name from report_pages where college_code=@p0 order by page_name", collegecode));
+        bindpurpose();
+    }
+
+    void bindpurpose()
+    {
+        DataTable purposes = Select("select purpose_id, purpose_name from sms_purpose where college_code=@p0 order by purpose_name", collegecode);
+        bindlist(ddlpurpose, purposes);
+        bindlist(ddlpurposemsg, purposes);
+    }
+
+    static void bindlist(ListControl list, DataTable dt)
+    {
+        list.Items.Clear();
+        foreach (DataRow r in dt.Rows)
+            list.Items.Add(new ListItem(Convert.ToString(r[1]), Convert.ToString(r[0])));
+    }
+
+    void bindfilter(CheckBoxList list, CheckBox all, TextBox box, string what, string sql)
+    {
+        bindlist(list, Select(sql, collegecode));
+        all.Checked = true;
+        setall(list, all, box, what);
+    }
+
+    /// <summary>Ticks or clears the whole list as its Select All box says.</summary>
+    static void setall(CheckBoxList list, CheckBox all, TextBox box, string what)
+    {
+        foreach (ListItem li in list.Items)
+            li.Selected = all.Checked;
+        showchoice(list, all, box, what);
+    }
+
+    /// <summary>Keeps Select All in step with the list and shows the choice in the text box.</summary>
+    static void showchoice(CheckBoxList list, CheckBox all, TextBox box, string what)
+    {
+        ListItem[] chosen = list.Items.Cast<ListItem>().Where(li => li.Selected).ToArray();
+        all.Checked = chosen.Length > 0 && chosen.Length == list.Items.Count;
+        box.Text = chosen.Length == 0 ? "--Select--" : chosen.Length == 1 ? chosen[0].Text : what + " (" + chosen.Length + ")";
+    }
+
+    void clearreport()
+    {
+        div1.Visible = false;
+        lblnorec.Visible = false;
+        btn_finalsettlement.Visible = cb_relived.Checked;
+    }
+
+    protected void ddl_clg_month_year_OnSelectedIndexChanged(object sender, EventArgs e)
+    {
+        bindcollegelists();
+        txtstaffcode.Text = txtstaffname.Text = "";
+        clearreport();
+    }
+
+    protected void ddl_clg_month_year_OnSelectedIndexChanged1(object sender, EventArgs e)
+    {
+        clearreport();
+    }
+
+    protected void ddl_clg_month_year_OnSelectedIndexChanged2(object sender, EventArgs e)
+    {
+        clearreport();
+    }
+
+    protected void cb_dept_CheckedChanged(object sender, EventArgs e)
+    {
+        setall(cbl_dept, cb_dept, txt_dept, "Department");
+    }
+
+    protected void cbl_dept_selectedchanged(object sender, EventArgs e)
+    {
+        showchoice(cbl_dept, cb_dept, txt_dept, "Department");
+    }
+
+    protected void cb_desig_CheckedChanged(object sender, EventArgs e)
+    {
+        setall(cbl_desig, cb_desig, txt_desig, "Designation");
+    }
+
+    protected void cbl_desig_selectedchanged(object sender, EventArgs e)
+    {
+        showchoice(cbl_desig, cb_desig, txt_desig, "Designation");
+    }
+
+    protected void cb_staffcat_CheckedChanged(object sender, EventArgs e)
+    {
+        setall(cbl_staffcat, cb_staffcat, txt_staffcat, "Staff Category");
+    }
+
+    protected void cbl_staffcat_selectedchanged(object sender, EventArgs e)
+    {
+        showchoice(cbl_staffcat, cb_staffcat, txt_staffcat, "Staff Category");
+    }
+
+    protected void cb_stafftyp_CheckedChanged(object sender, EventArgs e)
+    {
+        setall(cbl_stafftyp, cb_stafftyp, txt_stafftyp, "Staff Type");
+    }
+
+    protected void cbl_stafftyp_selectedchanged(object sender, EventArgs e)
+    {
+        showchoice(cbl_stafftyp, cb_stafftyp, txt_stafftyp, "Staff Type");
+    }
+
+    protected void cb_paymode_CheckedChanged(object sender, EventArgs e)
+    {
+        setall(cbl_paymode, cb_paymode, txtpaymode, "Pay Mode");
+    }
+
+    protected void cbl_paymode_selectedchanged(object sender, EventArgs e)
+    {
+        showchoice(cbl_paymode, cb_paymode, txtpaymode, "Pay Mode");
+    }
+
+    protected void Cell_Click(object sender, SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void CheckBox_column_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void FpSpread2_CellClick(object sender, SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void FpSpread2_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void ImageButton2_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void ImageButton3_Click(object sender, ImageClickEventArgs e)
+    {
+    }
+
+    protected void LinkButtonsremove_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnFinalSettlement_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnPrintNew_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_errorclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnaddreason_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnaddtemplate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndeletetemplate_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btndiff_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnemailcancel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnemailok_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnerrclose_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexcel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexitPrint_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexithead_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexitpur_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnexitreason_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btngo_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnminus_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnpayslip_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnplus_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintmaster_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintsave_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnprintset_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnpurposeadd_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnpurposeexit_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsalcer_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsavePrint_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsavehead_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsavepur_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsendsms_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsmscancel_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsmsok_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void btnsum_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void chk_pfrepo_checked(object sender, EventArgs e)
+    {
+    }
+
+    protected void chkselall_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddladdreason_Change(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlpurpose_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void ddlsmstype_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void fpsalary_ButtonCommand(object sender, SpreadCommandEventArgs e)
+    {
+    }
+
+    protected void lb_footer_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lb_header_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lb_print_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void lnk_btn_print_click(object sender, EventArgs e)
+    {
+    }
+
+    protected void txtpurposemsg_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void cblcolumnorder_SelectedIndexChanged(object sender, EventArgs e)
+    {
+    }
+
+}
