@@ -72,7 +72,8 @@ public sealed class PageSession
     /// <summary>Ticks or clears a check box (a list item is "list$index").</summary>
     public void Tick(string id, bool on)
     {
-        if (on) Fields[Name(id)] = new List<string> { "on" };
+        string value = Attr(Regex.Match(Html, "<input[^>]*name=\"" + Regex.Escape(Name(id)) + "\"[^>]*>").Value, "value");
+        if (on) Fields[Name(id)] = new List<string> { value ?? "on" };
         else Fields.Remove(Name(id));
     }
 
