@@ -47,7 +47,7 @@ public sealed class PageSession
             if (chosen != null) Add(m.Groups[1].Value, WebUtility.HtmlDecode(Attr(chosen, "value")));
         }
         foreach (Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
-            Add(m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value.TrimStart('\r', '\n')));
+            Add(m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value).Trim());
     }
 
     void Add(string name, string value)
@@ -63,7 +63,7 @@ public sealed class PageSession
     }
 
     /// <summary>The form name of the control whose ID is given (the name ends in "$ID").</summary>
-    public string Name(string id) => Regex.Match(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"").Groups[1].Value;
+    public string Name(string id) => Regex.Match(Html, "(?:name=\"|__doPostBack\\((?:&#39;|'))([^\"&']*\\$" + Regex.Escape(id) + ")[\"&']").Groups[1].Value;
 
     public string Value(string id) => Fields.TryGetValue(Name(id), out var v) ? v[0] : null;
 
@@ -80,7 +80,7 @@ public sealed class PageSession
     public bool Ticked(string id) => Fields.ContainsKey(Name(id));
 
     /// <summary>An auto-postback control posting back (a changed list, a ticked box).</summary>
-    public PageSession PostBack(string id, string argument = "") => Post(Name(id), argument, null);
+    public PageSession PostBack(string id, string argument = "") => Post(Name(id).Replace("$shown", ""), argument, null);
 
     /// <summary>A click on a submit button.</summary>
     public PageSession Click(string id)
@@ -115,4 +115,13 @@ public sealed class PageSession
     public List<string> Options(string id) =>
         Regex.Matches(Regex.Match(Html, "<select[^>]*id=\"[^\"]*_" + Regex.Escape(id) + "\".*?</select>", RegexOptions.Singleline).Value, "<option[^>]*>([^<]*)")
             .Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToList();
+
+    /// <summary>The cells of a grid, row by row (header rows first); a check box reads "[x]" or "[ ]".</summary>
+    public List<List<string>> Grid(string id)
+    {
+        var table = Regex.Match(Html, "<div[^>]*id=\"[^\"]*_" + Regex.Escape(id) + "\"[^>]*>.*?</table>", RegexOptions.Singleline).Value;
+        return Regex.Matches(table, "<tr>(.*?)</tr>", RegexOptions.Singleline).Select(r =>
+            Regex.Matches(r.Groups[1].Value, "<t[hd][^>]*>(.*?)</t[hd]>", RegexOptions.Singleline).Select(c =>
+                c.Groups[1].Value.StartsWith("<input") ? (c.Groups[1].Value.Contains("checked") ? "[x]" : "[ ]") : WebUtility.HtmlDecode(c.Groups[1].Value)).ToList()).ToList();
+    }
 }

@@ -522,10 +522,19 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void Cell_Click(object sender, SpreadCommandEventArgs e)
     {
+        var cell = (System.Drawing.Point)e.CommandArgument;
+        if (cell.X >= 0 && fpsalary.Sheets[0].Cells[cell.X, 0].Tag != null)
+        {
+            fpsalary.Sheets[0].Cells[cell.X, 0].Value = 1;
+            fpsalary_ButtonCommand(sender, e);
+        }
     }
 
     protected void CheckBox_column_CheckedChanged(object sender, EventArgs e)
     {
+        foreach (ListItem li in cblcolumnorder.Items)
+            li.Selected = CheckBox_column.Checked && li.Enabled && li.Value != "0";
+        showorder(CheckBox_column.Checked ? cblcolumnorder.Items.Cast<ListItem>().Where(li => li.Selected).Select(li => li.Value).ToList() : new List<string>());
     }
 
     protected void FpSpread2_CellClick(object sender, SpreadCommandEventArgs e)
@@ -550,6 +559,10 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void LinkButtonsremove_Click(object sender, EventArgs e)
     {
+        foreach (ListItem li in cblcolumnorder.Items)
+            li.Selected = false;
+        CheckBox_column.Checked = false;
+        showorder(new List<string>());
     }
 
     protected void btnFinalSettlement_click(object sender, EventArgs e)
@@ -614,6 +627,39 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btngo_click(object sender, EventArgs e)
     {
+        lblnorec.Visible = false;
+        div1.Visible = false;
+        var values = new List<object>();
+        string month = ddl_mon.SelectedValue, year = ddl_year.SelectedValue;
+        string sql = "select s.*, d.dept_name, d.dept_acronym, g.desig_name, g.desig_acronym, c.category_name, t.stafftype_name, m.paymode_name,"
+            + " b.bankname colbank, p.basic_pay, p.grade_pay, p.da_percent, p.lop_days, p.lop_dates, p.lop_amount, p.working_days, p.present_days,"
+            + " p.absent_days, p.onduty_days, p.leave_days, p.pf_salary, p.esi_salary, p.adv_amount, p.collected_amt"
+            + " from staffmaster s join monthlypay p on p.staff_code=s.staff_code and p.pay_month=" + param(values, month) + " and p.pay_year=" + param(values, year)
+            + " left join hrdept_master d on d.dept_code=s.dept_code left join desig_master g on g.desig_code=s.desig_code"
+            + " left join staffcategorizer c on c.category_code=s.category_code left join stafftype_master t on t.stafftype_code=s.stafftype_code"
+            + " left join paymode_master m on m.paymode_code=s.paymode_code left join college_bank b on b.bank_pk=s.colbank_pk"
+            + " where " + staffkinds(values, collegecode, cb_partimestaff.Checked, cb_relived.Checked, cb_hold.Checked, month, year)
+            + " and " + inlist(values, "s.dept_code", cbl_dept) + " and " + inlist(values, "s.desig_code", cbl_desig)
+            + " and " + inlist(values, "s.category_code", cbl_staffcat) + " and " + inlist(values, "s.stafftype_code", cbl_stafftyp)
+            + " and " + inlist(values, "s.paymode_code", cbl_paymode);
+        if (txtstaffcode.Text.Trim() != "")
+            sql += " and s.staff_code=" + param(values, txtstaffcode.Text.Trim());
+        if (ddl_colbank.SelectedValue != "")
+            sql += " and s.colbank_pk=" + param(values, ddl_colbank.SelectedValue);
+        string[] orders = { "d.dept_name", "s.priority", "s.print_priority1", "s.print_priority2", "s.accno", "s.staff_priority" };
+        sql += " order by " + (chkAccNo.Checked ? "s.accno" : orders[Math.Max(ddlorder.SelectedIndex, 0)]) + ", s.staff_code";
+        DataTable staff = Select(sql, values.ToArray());
+        if (staff.Rows.Count == 0)
+        {
+            lblnorec.Text = "No Records Found";
+            lblnorec.Visible = true;
+            return;
+        }
+        buildreport(staff, month, year);
+        div1.Visible = true;
+        updsms.Visible = txtsms.Visible = chksms.Checked;
+        emailpanel.Visible = lblnotification.Visible = lblsubject.Visible = txtsubject.Visible = lblnote.Visible = txtbodycontant.Visible = chkmail.Checked;
+        btnsendsms.Visible = chksms.Checked || chkmail.Checked;
     }
 
     protected void btnminus_click(object sender, EventArgs e)
@@ -706,6 +752,14 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void fpsalary_ButtonCommand(object sender, SpreadCommandEventArgs e)
     {
+        // The header's box picks every row; a row's box keeps the header's in step.
+        SheetView sheet = fpsalary.Sheets[0];
+        var cell = (System.Drawing.Point)e.CommandArgument;
+        if (cell.X < 0)
+            foreach (int r in staffrows())
+                sheet.Cells[r, 0].Value = sheet.ColumnHeader.Cells[0, 0].Value;
+        else
+            sheet.ColumnHeader.Cells[0, 0].Value = staffrows().All(r => sheet.Cells[r, 0].Text == "1") ? 1 : 0;
     }
 
     protected void lb_footer_Click(object sender, EventArgs e)
@@ -730,6 +784,239 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void cblcolumnorder_SelectedIndexChanged(object sender, EventArgs e)
     {
+        // The order of ticking is the column order: a newly ticked column goes last.
+        List<string> order = columnorder;
+        var ticked = cblcolumnorder.Items.Cast<ListItem>().Where(li => li.Selected && li.Value != "0").Select(li => li.Value).ToList();
+        order.RemoveAll(v => !ticked.Contains(v));
+        order.AddRange(ticked.Where(v => !order.Contains(v)));
+        showorder(order);
     }
 
+    List<string> columnorder
+    {
+        get
+        {
+            if (ViewState["columnorder"] == null)
+                ViewState["columnorder"] = new List<string>();
+            return (List<string>)ViewState["columnorder"];
+        }
+    }
+
+    void showorder(List<string> order)
+    {
+        ViewState["columnorder"] = order;
+        tborder.Text = string.Join(", ", order.Select(v => cblcolumnorder.Items.FindByValue(v).Text));
+        lnk_columnorder.Visible = order.Count > 0;
+    }
+
+    static string inlist(List<object> values, string column, CheckBoxList list)
+    {
+        var chosen = list.Items.Cast<ListItem>().Where(li => li.Selected).Select(li => param(values, li.Value)).ToList();
+        return chosen.Count == 0 ? "1=0" : column + " in (" + string.Join(", ", chosen) + ")";
+    }
+
+    static string fmt(decimal d)
+    {
+        return d.ToString("0.##", CultureInfo.InvariantCulture);
+    }
+
+    static decimal dec(object o)
+    {
+        return o == DBNull.Value || o == null ? 0 : Convert.ToDecimal(o, CultureInfo.InvariantCulture);
+    }
+
+    static string date(object o)
+    {
+        return o == DBNull.Value ? "" : ((DateTime)o).ToString("dd/MM/yyyy");
+    }
+
+    /// <summary>The rows of fpsalary that hold a staff member (the first cell's tag is the staff code).</summary>
+    IEnumerable<int> staffrows()
+    {
+        SheetView sheet = fpsalary.Sheets[0];
+        return Enumerable.Range(0, sheet.RowCount).Where(r => sheet.Cells[r, 0].Tag != null);
+    }
+
+    /// <summary>Each staff member's amount for each pay head in the month.</summary>
+    static Dictionary<string, Dictionary<string, decimal>> headamounts(string month, string year)
+    {
+        var amounts = new Dictionary<string, Dictionary<string, decimal>>();
+        foreach (DataRow r in Select("select staff_code, head_code, amount from monthlypay_detail where pay_month=@p0 and pay_year=@p1", month, year).Rows)
+        {
+            string code = Convert.ToString(r["staff_code"]);
+            if (!amounts.ContainsKey(code))
+                amounts[code] = new Dictionary<string, decimal>();
+            amounts[code][Convert.ToString(r["head_code"])] = dec(r["amount"]);
+        }
+        return amounts;
+    }
+
+    static decimal amount(Dictionary<string, Dictionary<string, decimal>> amounts, string staff, string head)
+    {
+        Dictionary<string, decimal> heads;
+        decimal a;
+        return amounts.TryGetValue(staff, out heads) && heads.TryGetValue(head, out a) ? a : 0;
+    }
+
+    /// <summary>The value of report column 1 to 62 for a staff member.</summary>
+    static string columnvalue(int column, DataRow r, DataRow loan, decimal gross, decimal deductions, string month, string year)
+    {
+        decimal net = gross - deductions, working = dec(r["working_days"]);
+        DateTime monthend = new DateTime(int.Parse(year), int.Parse(month), 1).AddMonths(1).AddDays(-1);
+        switch (column)
+        {
+            case 1: return Convert.ToString(r["staff_code"]);
+            case 2: return Convert.ToString(r["staff_name"]);
+            case 3: return Convert.ToString(r["desig_name"]);
+            case 4: return Convert.ToString(r["dept_name"]);
+            case 5: return Convert.ToString(r["dept_acronym"]);
+            case 6: return Convert.ToString(r["desig_acronym"]);
+            case 7: return date(r["dob"]);
+            case 8: return date(r["appointed_date"]);
+            case 9: return date(r["join_date"]);
+            case 10: return date(r["retire_date"]);
+            case 11: return date(r["increment_date"]);
+            case 12: return loan == null ? "" : loan["loan_name"] + " " + fmt(dec(loan["scheme_amount"])) + " Paid " + fmt(dec(loan["paid_amount"])) + " Bal " + fmt(dec(loan["scheme_amount"]) - dec(loan["paid_amount"]));
+            case 13: return Convert.ToString(r["category_name"]);
+            case 14: return Convert.ToString(r["stafftype_name"]);
+            case 15: return Convert.ToString(r["paymode_name"]);
+            case 16: return Convert.ToString(r["bank_name"]);
+            case 17: return Convert.ToString(r["branch_name"]);
+            case 18: return Convert.ToString(r["bank_acctype"]);
+            case 19: return Convert.ToString(r["ifsc_code"]);
+            case 20: return Convert.ToString(r["accno"]);
+            case 21: return Convert.ToString(r["pfno"]);
+            case 22: return Convert.ToString(r["esino"]);
+            case 23: return Convert.ToString(r["panno"]);
+            case 24: return Convert.ToString(r["licno"]);
+            case 25: return Convert.ToString(r["aadharno"]);
+            case 26: return loan == null ? "" : Convert.ToString(loan["loan_no"]);
+            case 27: return Convert.ToString(r["gpfno"]);
+            case 28: return Convert.ToString(r["uanno"]);
+            case 29: return fmt(dec(r["lop_days"]));
+            case 30: return Convert.ToString(r["lop_dates"]);
+            case 31: return fmt(working);
+            case 32: return fmt(dec(r["absent_days"]));
+            case 33: return fmt(dec(r["present_days"]));
+            case 34: return Convert.ToString(r["increment_count"]);
+            case 35: return fmt(dec(r["lop_amount"]));
+            case 36: return fmt(dec(r["pf_salary"]));
+            case 37: return fmt(dec(r["esi_salary"]));
+            case 38: return fmt(dec(r["adv_amount"]));
+            case 39: return fmt(dec(r["collected_amt"]));
+            case 40: return fmt(dec(r["da_percent"]));
+            case 41: return fmt(dec(r["agp"]));
+            case 42: return fmt(dec(r["increment_amt"]));
+            case 43: return fmt(dec(r["actual_basic"]));
+            case 44: return fmt(dec(r["basic_pay"]));
+            case 45: return Convert.ToString(r["pay_band"]);
+            case 46: return fmt(dec(r["actual_grade"]));
+            case 47: return fmt(dec(r["grade_pay"]));
+            case 48: return fmt(deductions);
+            case 49: return fmt(gross);
+            case 50: return fmt(dec(r["actual_gross"]));
+            case 51: return Convert.ToString(r["pay_scale"]);
+            case 52: return Convert.ToString(r["title"]);
+            case 53: return fmt(net);
+            case 54: return r["accno"] == DBNull.Value ? "" : r["accno"] + " (" + r["ifsc_code"] + ")";
+            case 56: return working == 0 ? "0" : fmt(Math.Round(gross / working, 2));
+            case 57: return Convert.ToString(r["colbank"]);
+            case 61: return fmt(dec(r["gratuity"]));
+            case 62: return r["join_date"] == DBNull.Value ? "" : ((int)((monthend - (DateTime)r["join_date"]).TotalDays / 365.25)).ToString();
+            default: return "";
+        }
+    }
+
+    /// <summary>Amount columns, summed in the total row.</summary>
+    static readonly int[] amountcolumns = { 35, 36, 37, 38, 39, 41, 42, 43, 44, 46, 47, 48, 49, 50, 53, 56, 61 };
+
+    /// <summary>
+    /// Fills fpsalary: a select box and S.No, the chosen columns in their order (staff code, name,
+    /// designation and department where none is chosen), each allowance and deduction of the month,
+    /// gross pay, total deductions and net pay, and a total row.
+    /// </summary>
+    void buildreport(DataTable staff, string month, string year)
+    {
+        var columns = columnorder.Select(int.Parse).ToList();
+        if (columns.Count == 0)
+            columns = new List<int> { 1, 2, 3, 4 };
+        var extra = new List<KeyValuePair<string, Func<DataRow, string>>>();
+        if (chkIncLopAmnt.Checked && !columns.Contains(35)) columns.Add(35);
+        if (chkShowPF.Checked && !columns.Contains(36)) columns.Add(36);
+        if (cbleavecat.Checked)
+        {
+            extra.Add(new KeyValuePair<string, Func<DataRow, string>>("ON DUTY", r => fmt(dec(r["onduty_days"]))));
+            extra.Add(new KeyValuePair<string, Func<DataRow, string>>("LEAVE", r => fmt(dec(r["leave_days"]))));
+        }
+        var loans = Select("select l.* from staffloan l join staffmaster s on s.staff_code=l.staff_code where s.college_code=@p0", collegecode)
+            .Rows.Cast<DataRow>().GroupBy(l => Convert.ToString(l["staff_code"])).ToDictionary(g => g.Key, g => g.First());
+        if (chk_loandet.Checked)
+            extra.Add(new KeyValuePair<string, Func<DataRow, string>>("LOAN DETAILS", r => loans.ContainsKey(Convert.ToString(r["staff_code"])) ? columnvalue(12, r, loans[Convert.ToString(r["staff_code"])], 0, 0, month, year) : ""));
+
+        var amounts = headamounts(month, year);
+        var codes = staff.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["staff_code"])).ToList();
+        // A head that is zero for everyone is left out unless Include Zero Amount (or, for deductions, Deduction All) is ticked.
+        var heads = Select("select head_code, head_name, head_type from pay_heads order by head_type, priority, head_code").Rows.Cast<DataRow>()
+            .Where(h => chk_amnt.Checked || (cb_deduct.Checked && Convert.ToString(h["head_type"]) == "D")
+                || codes.Any(c => amount(amounts, c, Convert.ToString(h["head_code"])) != 0)).ToList();
+
+        SheetView sheet = fpsalary.Sheets[0];
+        int first = 2 + columns.Count + extra.Count;
+        sheet.RowCount = 0;
+        sheet.ColumnCount = first + heads.Count + 3;
+        sheet.ColumnHeader.RowCount = 1;
+        sheet.ColumnHeader.Cells[0, 0].CellType = new CheckBoxCellType();
+        sheet.ColumnHeader.Cells[0, 0].Value = 0;
+        sheet.ColumnHeader.Cells[0, 1].Text = "S.No";
+        for (int i = 0; i < columns.Count; i++)
+            sheet.ColumnHeader.Cells[0, 2 + i].Text = cblcolumnorder.Items.FindByValue(columns[i].ToString()).Text;
+        for (int i = 0; i < extra.Count; i++)
+            sheet.ColumnHeader.Cells[0, 2 + columns.Count + i].Text = extra[i].Key;
+        for (int i = 0; i < heads.Count; i++)
+            sheet.ColumnHeader.Cells[0, first + i].Text = Convert.ToString(heads[i]["head_name"]);
+        sheet.ColumnHeader.Cells[0, first + heads.Count].Text = "GROSS PAY";
+        sheet.ColumnHeader.Cells[0, first + heads.Count + 1].Text = "TOTAL DEDUCTION";
+        sheet.ColumnHeader.Cells[0, first + heads.Count + 2].Text = "NET PAY";
+
+        var totals = new decimal[sheet.ColumnCount];
+        var summed = new bool[sheet.ColumnCount];
+        sheet.RowCount = staff.Rows.Count + 1;
+        for (int row = 0; row < staff.Rows.Count; row++)
+        {
+            DataRow r = staff.Rows[row];
+            string code = Convert.ToString(r["staff_code"]);
+            decimal gross = dec(r["basic_pay"]) + dec(r["grade_pay"]), deductions = 0;
+            foreach (DataRow h in heads.Where(h => Convert.ToString(h["head_type"]) == "A"))
+                gross += amount(amounts, code, Convert.ToString(h["head_code"]));
+            foreach (DataRow h in heads.Where(h => Convert.ToString(h["head_type"]) == "D"))
+                deductions += amount(amounts, code, Convert.ToString(h["head_code"]));
+            sheet.Cells[row, 0].CellType = new CheckBoxCellType();
+            sheet.Cells[row, 0].Value = 0;
+            sheet.Cells[row, 0].Tag = code;
+            sheet.Cells[row, 1].Text = (row + 1).ToString();
+            DataRow loan = loans.ContainsKey(code) ? loans[code] : null;
+            for (int i = 0; i < columns.Count; i++)
+            {
+                sheet.Cells[row, 2 + i].Text = columnvalue(columns[i], r, loan, gross, deductions, month, year);
+                summed[2 + i] = amountcolumns.Contains(columns[i]);
+            }
+            for (int i = 0; i < extra.Count; i++)
+                sheet.Cells[row, 2 + columns.Count + i].Text = extra[i].Value(r);
+            for (int i = 0; i < heads.Count; i++)
+                sheet.Cells[row, first + i].Text = fmt(amount(amounts, code, Convert.ToString(heads[i]["head_code"])));
+            sheet.Cells[row, first + heads.Count].Text = fmt(gross);
+            sheet.Cells[row, first + heads.Count + 1].Text = fmt(deductions);
+            sheet.Cells[row, first + heads.Count + 2].Text = fmt(gross - deductions);
+            for (int c = first; c < sheet.ColumnCount; c++)
+                summed[c] = true;
+            for (int c = 2; c < sheet.ColumnCount; c++)
+                if (summed[c])
+                    totals[c] += dec(sheet.Cells[row, c].Text);
+        }
+        int total = staff.Rows.Count;
+        sheet.Cells[total, 1].Text = "Total";
+        for (int c = 2; c < sheet.ColumnCount; c++)
+            if (summed[c])
+                sheet.Cells[total, c].Text = fmt(totals[c]);
+    }
 }
