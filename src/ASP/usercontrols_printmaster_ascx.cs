@@ -1,5 +1,45 @@
 namespace ASP {
-    // The project's own print user control (UserControls/printmaster.ascx in compiled form).
+    using System.Collections.Generic;
+    using System.Web;
+    using System.Web.UI;
+    
+    // The project's own print user control (UserControls/printmaster.ascx in compiled form): a
+    // printable view of the report that the browser prints, with the college header lines, the
+    // report title, the grid, the footer names and the print settings.
     public partial class usercontrols_printmaster_ascx : System.Web.UI.UserControl {
+        
+        public List<string> HeaderLines = new List<string>();
+        public string Title = "";
+        public List<List<string>> Rows = new List<List<string>>();
+        public string Footer = "";
+        public bool PageNumbers, HeaderAllPages, FooterAllPages, GrandTotalFirst;
+        
+        protected override void Render(HtmlTextWriter writer) {
+            var head = new System.Text.StringBuilder();
+            foreach (string line in HeaderLines)
+                head.Append("<div>" + HttpUtility.HtmlEncode(line) + "</div>");
+            head.Append("<h3>" + HttpUtility.HtmlEncode(Title) + "</h3>");
+            string foot = "<table style=\"width:100%\"><tr>";
+            foreach (string name in Footer.Split(','))
+                foot += "<td>" + HttpUtility.HtmlEncode(name.Trim()) + "</td>";
+            foot += "</tr></table>";
+            var rows = new List<List<string>>(Rows);
+            if (GrandTotalFirst && rows.Count > 2) {
+                rows.Insert(1, rows[rows.Count - 1]);
+                rows.RemoveAt(rows.Count - 1);
+            }
+            writer.Write("<div class=\"printview\" id=\"" + ClientID + "\"><style>@media print{body *{visibility:hidden}.printview,.printview *{visibility:visible}.printview{position:absolute;top:0;left:0}}"
+                + (HeaderAllPages ? ".printview thead{display:table-header-group}" : "") + (FooterAllPages ? ".printview tfoot{display:table-footer-group}" : "")
+                + (PageNumbers ? "@page{@bottom-right{content:counter(page)}}" : "") + "</style>");
+            writer.Write("<table border=\"1\" style=\"border-collapse:collapse\"><thead><tr><td colspan=\"99\">" + head + "</td></tr>");
+            for (int r = 0; r < rows.Count; r++) {
+                writer.Write("<tr>");
+                foreach (string cell in rows[r])
+                    writer.Write((r == 0 ? "<th>" : "<td>") + HttpUtility.HtmlEncode(cell) + (r == 0 ? "</th>" : "</td>"));
+                writer.Write(r == 0 ? "</tr></thead><tbody>" : "</tr>");
+            }
+            writer.Write("</tbody><tfoot><tr><td colspan=\"99\">" + foot + (PageNumbers ? "<div class=\"pageno\">Page 1</div>" : "") + "</td></tr></tfoot></table>");
+            writer.Write("<script type=\"text/javascript\">window.print();</script></div>");
+        }
     }
 }

@@ -250,6 +250,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             bindcollege();
             bindmonthyear();
             bindcollegelists();
+            updsms.Visible = false;
         }
         // The staff lookups are static page methods: they take the college, month and staff kinds from here.
         Session["collegecode"] = collegecode;
@@ -547,14 +548,17 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
     {
+        popheader.Visible = false;
     }
 
     protected void ImageButton2_Click(object sender, ImageClickEventArgs e)
     {
+        popheader.Visible = false;
     }
 
     protected void ImageButton3_Click(object sender, ImageClickEventArgs e)
     {
+        popprint.Visible = false;
     }
 
     protected void LinkButtonsremove_Click(object sender, EventArgs e)
@@ -571,14 +575,32 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnPrintNew_Click(object sender, EventArgs e)
     {
+        showprint(GridPrintmaster);
     }
 
     protected void btn_errorclose_Click(object sender, EventArgs e)
     {
+        imgdiv2.Visible = false;
     }
 
     protected void btnaddreason_Click(object sender, EventArgs e)
     {
+        string name = txtaddpage.Text.Trim();
+        if (name == "")
+        {
+            alert("Please Enter The Page Name");
+            return;
+        }
+        if (ddladdreason.Items.FindByValue(name) != null)
+        {
+            alert("Page Name Already Exists");
+            return;
+        }
+        Execute("insert into report_pages (college_code, page_name) values (@p0, @p1)", collegecode, name);
+        bindlist(ddladdreason, Select("select page_name, page_name from report_pages where college_code=@p0 order by page_name", collegecode));
+        ddladdreason.SelectedValue = name;
+        popdiv.Visible = false;
+        saved("Page Name Added Successfully");
     }
 
     protected void btnaddtemplate_Click(object sender, EventArgs e)
@@ -603,18 +625,48 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnerrclose_Click(object sender, EventArgs e)
     {
+        img_div1.Visible = false;
     }
 
     protected void btnexcel_Click(object sender, EventArgs e)
     {
+        string name = txtexcel.Text.Trim();
+        if (name == "")
+        {
+            lblsmserror.Text = "Please Enter Your Report Name";
+            lblsmserror.Visible = true;
+            return;
+        }
+        lblsmserror.Visible = false;
+        using (var package = new OfficeOpenXml.ExcelPackage())
+        {
+            var ws = package.Workbook.Worksheets.Add(name.Length > 31 ? name.Substring(0, 31) : name);
+            List<List<string>> rows = reportrows();
+            for (int r = 0; r < rows.Count; r++)
+                for (int c = 0; c < rows[r].Count; c++)
+                {
+                    decimal d;
+                    if (r > 0 && decimal.TryParse(rows[r][c], NumberStyles.Number, CultureInfo.InvariantCulture, out d))
+                        ws.Cells[r + 1, c + 1].Value = d;
+                    else
+                        ws.Cells[r + 1, c + 1].Value = rows[r][c];
+                }
+            Response.Clear();
+            Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+            Response.AddHeader("Content-Disposition", "attachment; filename=" + name + ".xlsx");
+            Response.BinaryWrite(package.GetAsByteArray());
+            Response.End();
+        }
     }
 
     protected void btnexitPrint_Click(object sender, EventArgs e)
     {
+        printpopup.Visible = false;
     }
 
     protected void btnexithead_Click(object sender, EventArgs e)
     {
+        popheader.Visible = false;
     }
 
     protected void btnexitpur_Click(object sender, EventArgs e)
@@ -623,6 +675,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnexitreason_Click(object sender, EventArgs e)
     {
+        popdiv.Visible = false;
     }
 
     protected void btngo_click(object sender, EventArgs e)
@@ -664,6 +717,15 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnminus_click(object sender, EventArgs e)
     {
+        if (ddladdreason.SelectedIndex < 0)
+        {
+            alert("Please Select The Page Name");
+            return;
+        }
+        Execute("delete from report_settings where college_code=@p0 and page_name=@p1", collegecode, ddladdreason.SelectedValue);
+        Execute("delete from report_pages where college_code=@p0 and page_name=@p1", collegecode, ddladdreason.SelectedValue);
+        bindlist(ddladdreason, Select("select page_name, page_name from report_pages where college_code=@p0 order by page_name", collegecode));
+        saved("Page Name Deleted Successfully");
     }
 
     protected void btnpayslip_click(object sender, EventArgs e)
@@ -672,22 +734,33 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnplus_click(object sender, EventArgs e)
     {
+        txtaddpage.Text = "";
+        popdiv.Visible = true;
     }
 
     protected void btnprintexit_Click(object sender, EventArgs e)
     {
+        popprint.Visible = false;
     }
 
     protected void btnprintmaster_Click(object sender, EventArgs e)
     {
+        showprint(Printcontrol);
     }
 
     protected void btnprintsave_Click(object sender, EventArgs e)
     {
+        string key = Convert.ToString(ViewState["printkey"] ?? "print");
+        savesetting(key, string.Join(",", printboxes.Select(b => b.Checked ? "1" : "0")));
+        if (key == "print")
+            savesetting("columns", string.Join(",", columnorder));
+        popprint.Visible = false;
+        saved("Print Settings Saved Successfully");
     }
 
     protected void btnprintset_click(object sender, EventArgs e)
     {
+        lb_print_Click(sender, e);
     }
 
     protected void btnpurposeadd_Click(object sender, EventArgs e)
@@ -704,10 +777,16 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnsavePrint_Click(object sender, EventArgs e)
     {
+        savesetting("footer", txt_print.Text.Trim());
+        printpopup.Visible = false;
+        saved("Footer Settings Saved Successfully");
     }
 
     protected void btnsavehead_Click(object sender, EventArgs e)
     {
+        savesetting("header", string.Join(",", chkcollege.Items.Cast<ListItem>().Where(li => li.Selected).Select(li => li.Value)));
+        popheader.Visible = false;
+        saved("Header Settings Saved Successfully");
     }
 
     protected void btnsavepur_Click(object sender, EventArgs e)
@@ -732,14 +811,24 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void chk_pfrepo_checked(object sender, EventArgs e)
     {
+        // A PF report prints the PF salary.
+        chkShowPF.Visible = chkShowPF.Checked = chk_pfrepo.Checked;
     }
 
     protected void chkselall_CheckedChanged(object sender, EventArgs e)
     {
+        foreach (ListItem li in chkcollege.Items)
+            li.Selected = chkselall.Checked;
     }
 
     protected void ddladdreason_Change(object sender, EventArgs e)
     {
+        // The columns and their order saved under the page name; header, footer and print settings are read from it when used.
+        var order = (setting("columns") ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+        foreach (ListItem li in cblcolumnorder.Items)
+            li.Selected = order.Contains(li.Value);
+        showorder(order);
+        clearreport();
     }
 
     protected void ddlpurpose_SelectedIndexChanged(object sender, EventArgs e)
@@ -764,14 +853,22 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void lb_footer_Click(object sender, EventArgs e)
     {
+        txt_print.Text = setting("footer") ?? "";
+        printpopup.Visible = true;
     }
 
     protected void lb_header_Click(object sender, EventArgs e)
     {
+        string saved = setting("header") ?? "";
+        foreach (ListItem li in chkcollege.Items)
+            li.Selected = saved.Split(',').Contains(li.Value);
+        chkselall.Checked = chkcollege.Items.Cast<ListItem>().All(li => li.Selected);
+        popheader.Visible = true;
     }
 
     protected void lb_print_Click(object sender, EventArgs e)
     {
+        showprintsettings("print");
     }
 
     protected void lnk_btn_print_click(object sender, EventArgs e)
@@ -1018,5 +1115,102 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         for (int c = 2; c < sheet.ColumnCount; c++)
             if (summed[c])
                 sheet.Cells[total, c].Text = fmt(totals[c]);
+    }
+
+    string pagename
+    {
+        get { return ddladdreason.SelectedValue ?? ""; }
+    }
+
+    /// <summary>A setting saved for the college and page name.</summary>
+    string setting(string key)
+    {
+        DataTable dt = Select("select setting_value from report_settings where college_code=@p0 and page_name=@p1 and setting_key=@p2", collegecode, pagename, key);
+        return dt.Rows.Count == 0 ? null : Convert.ToString(dt.Rows[0][0]);
+    }
+
+    void savesetting(string key, string value)
+    {
+        Execute("replace into report_settings (college_code, page_name, setting_key, setting_value) values (@p0, @p1, @p2, @p3)", collegecode, pagename, key, value);
+    }
+
+    void saved(string message)
+    {
+        lblsavealert.Text = message;
+        img_div1.Visible = true;
+    }
+
+    CheckBox[] printboxes
+    {
+        get { return new[] { chk_pageno, chk_showheader, chk_showfooter, chk_grandtot, cbincbaslop, chk_pfrepo }; }
+    }
+
+    /// <summary>Opens the print settings saved under key ("print" for the report, "certprint" for the certificate).</summary>
+    void showprintsettings(string key)
+    {
+        ViewState["printkey"] = key;
+        txt_pagename.Text = pagename;
+        string[] saved = (setting(key) ?? "").Split(',');
+        for (int i = 0; i < printboxes.Length; i++)
+            printboxes[i].Checked = i < saved.Length && saved[i] == "1";
+        popprint.Visible = true;
+    }
+
+    bool printsetting(string key, int index)
+    {
+        string[] saved = (setting(key) ?? "").Split(',');
+        return index < saved.Length && saved[index] == "1";
+    }
+
+    /// <summary>The report as shown: header row and data rows, without the select boxes.</summary>
+    List<List<string>> reportrows()
+    {
+        SheetView sheet = fpsalary.Sheets[0];
+        var rows = new List<List<string>>();
+        if (sheet.ColumnHeader.RowCount > 0)
+            rows.Add(Enumerable.Range(1, sheet.ColumnCount - 1).Select(c => sheet.ColumnHeader.Cells[0, c].Text).ToList());
+        for (int r = 0; r < sheet.RowCount; r++)
+            rows.Add(Enumerable.Range(1, sheet.ColumnCount - 1).Select(c => sheet.Cells[r, c].Text).ToList());
+        return rows;
+    }
+
+    /// <summary>The college's header lines chosen in Header Settings.</summary>
+    List<string> headerlines()
+    {
+        var lines = new List<string>();
+        DataTable dt = Select("select * from collinfo where college_code=@p0", collegecode);
+        if (dt.Rows.Count == 0)
+            return lines;
+        DataRow c = dt.Rows[0];
+        string[] texts = {
+            Convert.ToString(c["collname"]), Convert.ToString(c["university"]), Convert.ToString(c["affliatedby"]),
+            string.Join(", ", new[] { c["address1"], c["address2"] }.Where(a => a != DBNull.Value)), Convert.ToString(c["city"]),
+            c["district"] + ", " + c["state"] + " - " + c["pincode"], "Phone: " + c["phoneno"] + (c["faxno"] == DBNull.Value ? "" : " Fax: " + c["faxno"]),
+            "E-Mail: " + c["email"] + " Web Site: " + c["website"] };
+        foreach (string v in (setting("header") ?? "0").Split(','))
+        {
+            int i;
+            if (int.TryParse(v, out i) && i < texts.Length)
+                lines.Add(texts[i]);
+        }
+        return lines;
+    }
+
+    void showprint(ASP.usercontrols_printmaster_ascx print)
+    {
+        if (!div1.Visible)
+        {
+            alert("No Records Found");
+            return;
+        }
+        print.HeaderLines = headerlines();
+        print.Title = "Individual Salary Report - " + ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue;
+        print.Rows = reportrows();
+        print.Footer = setting("footer") ?? "";
+        print.PageNumbers = printsetting("print", 0);
+        print.HeaderAllPages = printsetting("print", 1);
+        print.FooterAllPages = printsetting("print", 2);
+        print.GrandTotalFirst = printsetting("print", 3);
+        print.Visible = true;
     }
 }
