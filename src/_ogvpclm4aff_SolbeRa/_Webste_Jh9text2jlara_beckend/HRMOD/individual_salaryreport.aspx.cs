@@ -540,10 +540,17 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void FpSpread2_CellClick(object sender, SpreadCommandEventArgs e)
     {
+        var cell = (System.Drawing.Point)e.CommandArgument;
+        if (cell.X < 0)
+            return;
+        ViewState["template"] = FpSpread2.Sheets[0].Cells[cell.X, 0].Tag;
+        txtsms.Text = FpSpread2.Sheets[0].Cells[cell.X, 0].Text;
+        txtsms.Visible = true;
     }
 
     protected void FpSpread2_SelectedIndexChanged(object sender, EventArgs e)
     {
+        loadtemplates();
     }
 
     protected void ImageButton1_Click(object sender, ImageClickEventArgs e)
@@ -605,22 +612,69 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnaddtemplate_Click(object sender, EventArgs e)
     {
+        lblerrorpur.Text = "";
+        txtpurposemsg.Text = "";
+        templatepanel.Visible = true;
     }
 
     protected void btndeletetemplate_Click(object sender, EventArgs e)
     {
+        if (ViewState["template"] == null)
+        {
+            alert("Please Select The Template");
+            return;
+        }
+        Execute("delete from sms_template where template_id=@p0", ViewState["template"]);
+        ViewState["template"] = null;
+        txtsms.Text = "";
+        loadtemplates();
     }
 
     protected void btndiff_Click(object sender, EventArgs e)
     {
+        if (ddlpurposemsg.SelectedIndex < 0)
+        {
+            lblerrorpur.Text = "Please Select The Purpose";
+            return;
+        }
+        Execute("delete from sms_template where purpose_id=@p0", ddlpurposemsg.SelectedValue);
+        Execute("delete from sms_purpose where purpose_id=@p0", ddlpurposemsg.SelectedValue);
+        bindpurpose();
     }
 
     protected void btnemailcancel_Click(object sender, EventArgs e)
     {
+        modalpoppupemail.Hide();
     }
 
     protected void btnemailok_Click(object sender, EventArgs e)
     {
+        modalpoppupemail.Hide();
+        int sent = 0, skipped = 0;
+        foreach (string code in pickedstaff())
+        {
+            DataRow pay = payfigures(code);
+            string email = Convert.ToString(pay["email"]);
+            if (email == "")
+            {
+                skipped++;
+                continue;
+            }
+            decimal gross = dec(pay["gross"]), deduction = dec(pay["deduction"]);
+            var smtp = (System.Net.Configuration.SmtpSection)System.Web.Configuration.WebConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            using (var mail = new System.Net.Mail.MailMessage())
+            {
+                mail.From = new System.Net.Mail.MailAddress(smtp.From);
+                mail.To.Add(email);
+                mail.Subject = txtsubject.Text.Trim();
+                mail.Body = txtbodycontant.Text.Trim() + "\r\n\r\n" + pay["staff_name"] + " (" + code + ") - " + ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue
+                    + "\r\nGross Pay: " + fmt(gross) + "\r\nTotal Deduction: " + fmt(deduction) + "\r\nNet Pay: " + fmt(gross - deduction);
+                // The mail settings of web.config, read here as Mono's SmtpClient does not take them by itself.
+                new System.Net.Mail.SmtpClient(smtp.Network.Host ?? "localhost", smtp.Network.Port) { DeliveryMethod = smtp.DeliveryMethod, PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation }.Send(mail);
+            }
+            sent++;
+        }
+        saved("E-Mail sent to " + sent + " staff" + (skipped > 0 ? ", " + skipped + " without e-mail skipped" : ""));
     }
 
     protected void btnerrclose_Click(object sender, EventArgs e)
@@ -671,6 +725,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnexitpur_Click(object sender, EventArgs e)
     {
+        templatepanel.Visible = false;
     }
 
     protected void btnexitreason_Click(object sender, EventArgs e)
@@ -765,10 +820,22 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnpurposeadd_Click(object sender, EventArgs e)
     {
+        string name = txtpurposecaption.Text.Trim();
+        if (name == "")
+        {
+            lblerrorpur.Text = "Please Enter The Purpose";
+            return;
+        }
+        Execute("insert into sms_purpose (college_code, purpose_name) values (@p0, @p1)", collegecode, name);
+        bindpurpose();
+        ddlpurposemsg.SelectedIndex = ddlpurposemsg.Items.IndexOf(ddlpurposemsg.Items.FindByText(name));
+        lblerrorpur.Text = "";
+        purposepanel.Visible = false;
     }
 
     protected void btnpurposeexit_Click(object sender, EventArgs e)
     {
+        purposepanel.Visible = false;
     }
 
     protected void btnsalcer_click(object sender, EventArgs e)
@@ -791,22 +858,90 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnsavepur_Click(object sender, EventArgs e)
     {
+        string text = txtpurposemsg.Text.Trim();
+        if (ddlpurposemsg.SelectedIndex < 0)
+        {
+            lblerrorpur.Text = "Please Select The Purpose";
+            return;
+        }
+        if (text == "")
+        {
+            lblerrorpur.Text = "Please Enter The Template";
+            return;
+        }
+        Execute("insert into sms_template (purpose_id, template_text) values (@p0, @p1)", ddlpurposemsg.SelectedValue, text);
+        ddlpurpose.SelectedValue = ddlpurposemsg.SelectedValue;
+        lblerrorpur.Text = "";
+        templatepanel.Visible = false;
+        loadtemplates();
     }
 
     protected void btnsendsms_Click(object sender, EventArgs e)
     {
+        List<string> staff = pickedstaff();
+        if (staff.Count == 0)
+        {
+            alert("Please Select The Staff");
+            return;
+        }
+        if (chksms.Checked && ddlsmstype.SelectedIndex > 0 && txtsms.Text.Trim() == "")
+        {
+            alert("Please Enter The Message");
+            return;
+        }
+        if (chkmail.Checked && (txtsubject.Text.Trim() == "" || txtbodycontant.Text.Trim() == ""))
+        {
+            alert("Please Enter The Subject And Content");
+            return;
+        }
+        if (chksms.Checked)
+        {
+            lblsmstechmsg.Text = "Do you want to send SMS to " + staff.Count + " staff?";
+            modalpopupex1.Show();
+        }
+        if (chkmail.Checked)
+        {
+            lblemailalart.Text = "Do you want to send E-Mail to " + staff.Count + " staff?";
+            modalpoppupemail.Show();
+        }
     }
 
     protected void btnsmscancel_Click(object sender, EventArgs e)
     {
+        modalpopupex1.Hide();
     }
 
     protected void btnsmsok_Click(object sender, EventArgs e)
     {
+        modalpopupex1.Hide();
+        int sent = 0, skipped = 0;
+        foreach (string code in pickedstaff())
+        {
+            DataRow pay = payfigures(code);
+            string mobile = Convert.ToString(pay["mobile"]);
+            if (mobile == "")
+            {
+                skipped++;
+                continue;
+            }
+            string figures = "Gross " + fmt(dec(pay["gross"])) + ", Deduction " + fmt(dec(pay["deduction"])) + ", Net Pay " + fmt(dec(pay["gross"]) - dec(pay["deduction"]));
+            string[] texts = {
+                "Dear " + pay["staff_name"] + ", your salary for " + ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue + ": " + figures,
+                txtsms.Text.Trim() + " " + figures, txtsms.Text.Trim(), txtsms.Text.Trim() + " LOP Days " + fmt(dec(pay["lop_days"])) };
+            using (var client = new System.Net.WebClient())
+            {
+                var form = new System.Collections.Specialized.NameValueCollection { { "mobilenumber", mobile }, { "message", texts[Math.Max(ddlsmstype.SelectedIndex, 0)] } };
+                client.UploadValues(ConfigurationManager.AppSettings["SmsGatewayUrl"], form);
+            }
+            sent++;
+        }
+        saved("SMS sent to " + sent + " staff" + (skipped > 0 ? ", " + skipped + " without mobile number skipped" : ""));
     }
 
     protected void btnsum_Click(object sender, EventArgs e)
     {
+        txtpurposecaption.Text = "";
+        purposepanel.Visible = true;
     }
 
     protected void chk_pfrepo_checked(object sender, EventArgs e)
@@ -833,10 +968,14 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void ddlpurpose_SelectedIndexChanged(object sender, EventArgs e)
     {
+        loadtemplates();
     }
 
     protected void ddlsmstype_SelectedIndexChanged(object sender, EventArgs e)
     {
+        // Automatic makes each message from the month's pay; the template types take the chosen template.
+        FpSpread2.Visible = ddlsmstype.SelectedIndex > 0;
+        txtsms.Visible = true;
     }
 
     protected void fpsalary_ButtonCommand(object sender, SpreadCommandEventArgs e)
@@ -877,6 +1016,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void txtpurposemsg_TextChanged(object sender, EventArgs e)
     {
+        ViewState["purposemsg"] = txtpurposemsg.Text;
     }
 
     protected void cblcolumnorder_SelectedIndexChanged(object sender, EventArgs e)
@@ -1212,5 +1352,39 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         print.FooterAllPages = printsetting("print", 2);
         print.GrandTotalFirst = printsetting("print", 3);
         print.Visible = true;
+    }
+
+    /// <summary>The staff picked in the report.</summary>
+    List<string> pickedstaff()
+    {
+        SheetView sheet = fpsalary.Sheets[0];
+        return staffrows().Where(r => sheet.Cells[r, 0].Text == "1").Select(r => sheet.Cells[r, 0].Tag).ToList();
+    }
+
+    /// <summary>A staff member's details and pay for the chosen month (gross, deduction); null where there is no pay.</summary>
+    DataRow payfigures(string code)
+    {
+        DataTable dt = Select("select s.*, p.*, p.basic_pay + p.grade_pay + ifnull(sum(case when h.head_type='A' then d.amount end), 0) gross,"
+            + " ifnull(sum(case when h.head_type='D' then d.amount end), 0) deduction from staffmaster s"
+            + " join monthlypay p on p.staff_code=s.staff_code and p.pay_month=@p1 and p.pay_year=@p2"
+            + " left join monthlypay_detail d on d.staff_code=p.staff_code and d.pay_month=p.pay_month and d.pay_year=p.pay_year"
+            + " left join pay_heads h on h.head_code=d.head_code where s.staff_code=@p0 group by s.staff_code", code, ddl_mon.SelectedValue, ddl_year.SelectedValue);
+        return dt.Rows.Count == 0 ? null : dt.Rows[0];
+    }
+
+    /// <summary>Lists the chosen purpose's templates in FpSpread2.</summary>
+    void loadtemplates()
+    {
+        SheetView sheet = FpSpread2.Sheets[0];
+        DataTable dt = Select("select template_id, template_text from sms_template where purpose_id=@p0 order by template_id", ddlpurpose.SelectedValue);
+        sheet.ColumnCount = 1;
+        sheet.ColumnHeader.RowCount = 1;
+        sheet.ColumnHeader.Cells[0, 0].Text = "Template";
+        sheet.RowCount = dt.Rows.Count;
+        for (int r = 0; r < dt.Rows.Count; r++)
+        {
+            sheet.Cells[r, 0].Text = Convert.ToString(dt.Rows[r]["template_text"]);
+            sheet.Cells[r, 0].Tag = Convert.ToString(dt.Rows[r]["template_id"]);
+        }
     }
 }
