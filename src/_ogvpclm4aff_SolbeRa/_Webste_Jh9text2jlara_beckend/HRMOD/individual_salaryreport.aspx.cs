@@ -252,6 +252,12 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             bindcollegelists();
             updsms.Visible = false;
         }
+        else
+        {
+            // Any postback, Button1's among them, closes the final settlement.
+            FpSpread1.Visible = false;
+            Panel4.Attributes["Style"] = "display: none;";
+        }
         // The staff lookups are static page methods: they take the college, month and staff kinds from here.
         Session["collegecode"] = collegecode;
         Session["month"] = ddl_mon.SelectedValue;
@@ -578,6 +584,30 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnFinalSettlement_click(object sender, EventArgs e)
     {
+        SheetView sheet = FpSpread1.Sheets[0];
+        var relieved = staffrows().Select(r => fpsalary.Sheets[0].Cells[r, 0].Tag).Select(payfigures).Where(p => p != null && Convert.ToInt32(p["relieved"]) == 1).ToList();
+        if (relieved.Count == 0)
+        {
+            alert("No Relieved Staff In The Report");
+            return;
+        }
+        string[] titles = { "Staff Code", "Name", "Net Pay", "Gratuity", "Loan Balance", "Amount Payable" };
+        sheet.ColumnCount = titles.Length;
+        sheet.ColumnHeader.RowCount = 1;
+        for (int c = 0; c < titles.Length; c++)
+            sheet.ColumnHeader.Cells[0, c].Text = titles[c];
+        sheet.RowCount = relieved.Count;
+        for (int r = 0; r < relieved.Count; r++)
+        {
+            DataRow p = relieved[r];
+            decimal net = dec(p["gross"]) - dec(p["deduction"]), gratuity = dec(p["gratuity"]);
+            decimal loan = dec(Select("select ifnull(sum(scheme_amount - paid_amount), 0) from staffloan where staff_code=@p0", p["staff_code"]).Rows[0][0]);
+            string[] values = { Convert.ToString(p["staff_code"]), Convert.ToString(p["staff_name"]), fmt(net), fmt(gratuity), fmt(loan), fmt(net + gratuity - loan) };
+            for (int c = 0; c < values.Length; c++)
+                sheet.Cells[r, c].Text = values[c];
+        }
+        FpSpread1.Visible = true;
+        Panel4.Attributes["Style"] = "display: block;";
     }
 
     protected void btnPrintNew_Click(object sender, EventArgs e)
@@ -661,17 +691,8 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
                 continue;
             }
             decimal gross = dec(pay["gross"]), deduction = dec(pay["deduction"]);
-            var smtp = (System.Net.Configuration.SmtpSection)System.Web.Configuration.WebConfigurationManager.GetSection("system.net/mailSettings/smtp");
-            using (var mail = new System.Net.Mail.MailMessage())
-            {
-                mail.From = new System.Net.Mail.MailAddress(smtp.From);
-                mail.To.Add(email);
-                mail.Subject = txtsubject.Text.Trim();
-                mail.Body = txtbodycontant.Text.Trim() + "\r\n\r\n" + pay["staff_name"] + " (" + code + ") - " + ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue
-                    + "\r\nGross Pay: " + fmt(gross) + "\r\nTotal Deduction: " + fmt(deduction) + "\r\nNet Pay: " + fmt(gross - deduction);
-                // The mail settings of web.config, read here as Mono's SmtpClient does not take them by itself.
-                new System.Net.Mail.SmtpClient(smtp.Network.Host ?? "localhost", smtp.Network.Port) { DeliveryMethod = smtp.DeliveryMethod, PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation }.Send(mail);
-            }
+            sendmail(email, txtsubject.Text.Trim(), txtbodycontant.Text.Trim() + "\r\n\r\n" + pay["staff_name"] + " (" + code + ") - " + monthyear
+                + "\r\nGross Pay: " + fmt(gross) + "\r\nTotal Deduction: " + fmt(deduction) + "\r\nNet Pay: " + fmt(gross - deduction), false);
             sent++;
         }
         saved("E-Mail sent to " + sent + " staff" + (skipped > 0 ? ", " + skipped + " without e-mail skipped" : ""));
@@ -785,6 +806,37 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnpayslip_click(object sender, EventArgs e)
     {
+        List<string> staff = pickedstaff();
+        if (staff.Count == 0)
+            staff = staffrows().Select(r => fpsalary.Sheets[0].Cells[r, 0].Tag).ToList();
+        var pays = staff.Select(payfigures).ToList();
+        if (!havepay(staff, pays))
+            return;
+        string header = string.Concat(headerlines().Select(l => "<div>" + HttpUtility.HtmlEncode(l) + "</div>"));
+        var heads = Select("select head_code, head_name, head_type from pay_heads order by head_type, priority, head_code").Rows.Cast<DataRow>().ToList();
+        var amounts = headamounts(ddl_mon.SelectedValue, ddl_year.SelectedValue);
+        var slips = new List<string>();
+        foreach (DataRow p in pays)
+        {
+            string code = Convert.ToString(p["staff_code"]);
+            Func<string, string> rows = type => "<tr><td>" + (type == "A" ? "Basic Pay</td><td>" + fmt(dec(p["basic_pay"])) + "</td></tr><tr><td>Grade Pay</td><td>" + fmt(dec(p["grade_pay"])) + "</td></tr><tr><td>" : "")
+                + string.Join("</td></tr><tr><td>", heads.Where(h => Convert.ToString(h["head_type"]) == type && amount(amounts, code, Convert.ToString(h["head_code"])) != 0)
+                    .Select(h => HttpUtility.HtmlEncode(Convert.ToString(h["head_name"])) + "</td><td>" + fmt(amount(amounts, code, Convert.ToString(h["head_code"]))))) + "</td></tr>";
+            string slip = "<div class=\"payslip\" style=\"page-break-after:always\">" + header + "<h3>Pay Slip - " + monthyear + "</h3><table>"
+                + "<tr><td>Staff Code</td><td>" + code + "</td><td>Name</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(p["staff_name"])) + "</td></tr>"
+                + "<tr><td>Designation</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(Select("select desig_name from desig_master where desig_code=@p0", p["desig_code"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()))
+                + "</td><td>Department</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(Select("select dept_name from hrdept_master where dept_code=@p0", p["dept_code"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault())) + "</td></tr>"
+                + "<tr><td>Bank</td><td>" + p["bank_name"] + "</td><td>Account No</td><td>" + p["accno"] + "</td></tr>"
+                + "<tr><td>PF No</td><td>" + p["pfno"] + "</td><td>ESI No</td><td>" + p["esino"] + "</td></tr><tr><td>PAN No</td><td>" + p["panno"] + "</td><td>UAN No</td><td>" + p["uanno"] + "</td></tr>"
+                + "<tr><td>Working Days</td><td>" + fmt(dec(p["working_days"])) + "</td><td>Present Days</td><td>" + fmt(dec(p["present_days"])) + "</td></tr><tr><td>LOP Days</td><td>" + fmt(dec(p["lop_days"])) + "</td></tr></table>"
+                + "<table><tr><th colspan=\"2\">Earnings</th></tr>" + rows("A") + "</table><table><tr><th colspan=\"2\">Deductions</th></tr>" + rows("D") + "</table>"
+                + "<table><tr><td>Gross Pay</td><td>" + fmt(dec(p["gross"])) + "</td></tr><tr><td>Total Deduction</td><td>" + fmt(dec(p["deduction"])) + "</td></tr><tr><td>Net Pay</td><td>"
+                + fmt(dec(p["gross"]) - dec(p["deduction"])) + "</td></tr></table></div>";
+            slips.Add(slip);
+            if (chkmail.Checked && Convert.ToString(p["email"]) != "")
+                sendmail(Convert.ToString(p["email"]), "Pay Slip - " + monthyear, slip, true);
+        }
+        printdocument("Pay Slip", slips);
     }
 
     protected void btnplus_click(object sender, EventArgs e)
@@ -840,6 +892,28 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void btnsalcer_click(object sender, EventArgs e)
     {
+        List<string> staff = pickedstaff();
+        if (staff.Count == 0)
+        {
+            alert("Please Select The Staff");
+            return;
+        }
+        var pays = staff.Select(payfigures).ToList();
+        if (!havepay(staff, pays))
+            return;
+        // The certificate's own print settings: page numbers, and the header on every page or the first only.
+        bool pagenumbers = printsetting("certprint", 0), headerall = printsetting("certprint", 1);
+        string header = string.Concat(headerlines().Select(l => "<div>" + HttpUtility.HtmlEncode(l) + "</div>"));
+        var pages = new List<string>();
+        foreach (DataRow p in pays)
+        {
+            string desig = Convert.ToString(Select("select desig_name from desig_master where desig_code=@p0", p["desig_code"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault());
+            pages.Add("<div class=\"certificate\" style=\"page-break-after:always\">" + (headerall || pages.Count == 0 ? header : "") + "<h3>Salary Certificate</h3><p>This is to certify that "
+                + HttpUtility.HtmlEncode(p["title"] + " " + p["staff_name"]) + " (" + p["staff_code"] + "), " + HttpUtility.HtmlEncode(desig) + ", is working in this institution since "
+                + date(p["join_date"]) + ". The salary for " + monthyear + " is: Gross Pay " + fmt(dec(p["gross"])) + ", Total Deduction " + fmt(dec(p["deduction"]))
+                + ", Net Pay " + fmt(dec(p["gross"]) - dec(p["deduction"])) + ".</p>" + (pagenumbers ? "<div>Page " + (pages.Count + 1) + " of " + pays.Count + "</div>" : "") + "</div>");
+        }
+        printdocument("Salary Certificate", pages);
     }
 
     protected void btnsavePrint_Click(object sender, EventArgs e)
@@ -1012,6 +1086,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
 
     protected void lnk_btn_print_click(object sender, EventArgs e)
     {
+        showprintsettings("certprint");
     }
 
     protected void txtpurposemsg_TextChanged(object sender, EventArgs e)
@@ -1385,6 +1460,44 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         {
             sheet.Cells[r, 0].Text = Convert.ToString(dt.Rows[r]["template_text"]);
             sheet.Cells[r, 0].Tag = Convert.ToString(dt.Rows[r]["template_id"]);
+        }
+    }
+
+    string monthyear
+    {
+        get { return ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue; }
+    }
+
+    /// <summary>Says which picked staff member has no pay for the month, if one has none.</summary>
+    bool havepay(List<string> staff, List<DataRow> pays)
+    {
+        int missing = pays.IndexOf(null);
+        if (missing >= 0)
+            alert("No Salary For " + staff[missing] + " In " + monthyear);
+        return missing < 0;
+    }
+
+    /// <summary>Answers with a printable document that the browser opens and prints.</summary>
+    void printdocument(string title, List<string> pages)
+    {
+        Response.Clear();
+        Response.ContentType = "text/html";
+        Response.Write("<!DOCTYPE html><html><head><title>" + title + "</title></head><body>" + string.Concat(pages) + "<script type=\"text/javascript\">window.print();</script></body></html>");
+        Response.End();
+    }
+
+    static void sendmail(string to, string subject, string body, bool html)
+    {
+        var smtp = (System.Net.Configuration.SmtpSection)System.Web.Configuration.WebConfigurationManager.GetSection("system.net/mailSettings/smtp");
+        using (var mail = new System.Net.Mail.MailMessage())
+        {
+            mail.From = new System.Net.Mail.MailAddress(smtp.From);
+            mail.To.Add(to);
+            mail.Subject = subject;
+            mail.Body = body;
+            mail.IsBodyHtml = html;
+            // The mail settings of web.config, read here as Mono's SmtpClient does not take them by itself.
+            new System.Net.Mail.SmtpClient(smtp.Network.Host ?? "localhost", smtp.Network.Port) { DeliveryMethod = smtp.DeliveryMethod, PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation }.Send(mail);
         }
     }
 }
