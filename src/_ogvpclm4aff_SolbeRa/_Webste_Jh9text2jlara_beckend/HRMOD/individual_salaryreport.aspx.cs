@@ -412,8 +412,13 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         bindfilter(cbl_paymode, cb_paymode, txtpaymode, "Pay Mode", "select paymode_code, paymode_name from paymode_master order by paymode_name");
         bindlist(ddl_colbank, Select("select bank_pk, concat(bankname, ' - ', branch) from college_bank where college_code=@p0 order by bankname", collegecode));
         ddl_colbank.Items.Insert(0, new ListItem("All", ""));
-        bindlist(ddladdreason, Select("select page_name, page_name from report_pages where college_code=@p0 order by page_name", collegecode));
+        bindpagenames();
         bindpurpose();
+    }
+
+    void bindpagenames()
+    {
+        bindlist(ddladdreason, Select("select page_name, page_name from report_pages where college_code=@p0 order by page_name", collegecode));
     }
 
     void bindpurpose()
@@ -634,7 +639,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             return;
         }
         Execute("insert into report_pages (college_code, page_name) values (@p0, @p1)", collegecode, name);
-        bindlist(ddladdreason, Select("select page_name, page_name from report_pages where college_code=@p0 order by page_name", collegecode));
+        bindpagenames();
         ddladdreason.SelectedValue = name;
         popdiv.Visible = false;
         saved("Page Name Added Successfully");
@@ -800,7 +805,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         }
         Execute("delete from report_settings where college_code=@p0 and page_name=@p1", collegecode, ddladdreason.SelectedValue);
         Execute("delete from report_pages where college_code=@p0 and page_name=@p1", collegecode, ddladdreason.SelectedValue);
-        bindlist(ddladdreason, Select("select page_name, page_name from report_pages where college_code=@p0 order by page_name", collegecode));
+        bindpagenames();
         saved("Page Name Deleted Successfully");
     }
 
