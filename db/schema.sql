@@ -5,7 +5,8 @@ CREATE TABLE IF NOT EXISTS collinfo (
   university VARCHAR(200), affliatedby VARCHAR(200),
   address1 VARCHAR(200), address2 VARCHAR(200), city VARCHAR(100),
   district VARCHAR(100), state VARCHAR(100), pincode VARCHAR(20),
-  phoneno VARCHAR(50), faxno VARCHAR(50), email VARCHAR(100), website VARCHAR(100)
+  phoneno VARCHAR(50), faxno VARCHAR(50), email VARCHAR(100), website VARCHAR(100),
+  left_logo VARCHAR(200), right_logo VARCHAR(200)
 );
 CREATE TABLE IF NOT EXISTS college_bank (
   bank_pk INT AUTO_INCREMENT PRIMARY KEY, college_code INT NOT NULL,

@@ -9,16 +9,28 @@ namespace ASP {
     public partial class usercontrols_printmaster_ascx : System.Web.UI.UserControl {
         
         public List<string> HeaderLines = new List<string>();
+        public string LeftLogo = "", RightLogo = "";
         public string Title = "";
         public List<List<string>> Rows = new List<List<string>>();
         public string Footer = "";
         public bool PageNumbers, HeaderAllPages, FooterAllPages, GrandTotalFirst;
         
-        protected override void Render(HtmlTextWriter writer) {
-            var head = new System.Text.StringBuilder();
-            foreach (string line in HeaderLines)
+        /// <summary>The header lines, with the logo images (URLs, "" for none) at their left and right.</summary>
+        public static string HeaderHtml(List<string> lines, string leftLogo, string rightLogo) {
+            var head = new System.Text.StringBuilder("<table style=\"width:100%\"><tr><td>");
+            if (leftLogo != "")
+                head.Append("<img class=\"leftlogo\" src=\"" + HttpUtility.HtmlAttributeEncode(leftLogo) + "\" alt=\"\" />");
+            head.Append("</td><td style=\"text-align:center\">");
+            foreach (string line in lines)
                 head.Append("<div>" + HttpUtility.HtmlEncode(line) + "</div>");
-            head.Append("<h3>" + HttpUtility.HtmlEncode(Title) + "</h3>");
+            head.Append("</td><td style=\"text-align:right\">");
+            if (rightLogo != "")
+                head.Append("<img class=\"rightlogo\" src=\"" + HttpUtility.HtmlAttributeEncode(rightLogo) + "\" alt=\"\" />");
+            return head.Append("</td></tr></table>").ToString();
+        }
+        
+        protected override void Render(HtmlTextWriter writer) {
+            string head = HeaderHtml(HeaderLines, LeftLogo, RightLogo) + "<h3>" + HttpUtility.HtmlEncode(Title) + "</h3>";
             string foot = "<table style=\"width:100%\"><tr>";
             foreach (string name in Footer.Split(','))
                 foot += "<td>" + HttpUtility.HtmlEncode(name.Trim()) + "</td>";
@@ -28,17 +40,19 @@ namespace ASP {
                 rows.Insert(1, rows[rows.Count - 1]);
                 rows.RemoveAt(rows.Count - 1);
             }
+            // The header and footer sit in thead and tfoot, which the browser repeats on every
+            // printed page, only when their "All Pages" setting is ticked; else they print once.
             writer.Write("<div class=\"printview\" id=\"" + ClientID + "\"><style>@media print{body *{visibility:hidden}.printview,.printview *{visibility:visible}.printview{position:absolute;top:0;left:0}}"
-                + (HeaderAllPages ? ".printview thead{display:table-header-group}" : "") + (FooterAllPages ? ".printview tfoot{display:table-footer-group}" : "")
                 + (PageNumbers ? "@page{@bottom-right{content:counter(page)}}" : "") + "</style>");
-            writer.Write("<table border=\"1\" style=\"border-collapse:collapse\"><thead><tr><td colspan=\"99\">" + head + "</td></tr>");
+            writer.Write((HeaderAllPages ? "" : head) + "<table border=\"1\" style=\"border-collapse:collapse\"><thead>"
+                + (HeaderAllPages ? "<tr><td colspan=\"99\">" + head + "</td></tr>" : ""));
             for (int r = 0; r < rows.Count; r++) {
                 writer.Write("<tr>");
                 foreach (string cell in rows[r])
                     writer.Write((r == 0 ? "<th>" : "<td>") + HttpUtility.HtmlEncode(cell) + (r == 0 ? "</th>" : "</td>"));
                 writer.Write(r == 0 ? "</tr></thead><tbody>" : "</tr>");
             }
-            writer.Write("</tbody><tfoot><tr><td colspan=\"99\">" + foot + (PageNumbers ? "<div class=\"pageno\">Page 1</div>" : "") + "</td></tr></tfoot></table>");
+            writer.Write("</tbody>" + (FooterAllPages ? "<tfoot><tr><td colspan=\"99\">" + foot + "</td></tr></tfoot></table>" : "</table>" + foot));
             writer.Write("<script type=\"text/javascript\">window.print();</script></div>");
         }
     }

@@ -52,6 +52,8 @@ public class SettingsTests
         page.PostBack("lb_header");
         page.Tick("chkcollege$0", true);
         page.Tick("chkcollege$4", true);
+        page.Tick("chkcollege$8", true);
+        page.Tick("chkcollege$9", true);
         page.Click("btnsavehead");
         Assert.Equal("Header Settings Saved Successfully", page.Text("lblsavealert"));
         page.PostBack("lb_footer");
@@ -59,6 +61,7 @@ public class SettingsTests
         page.Click("btn_printSave");
         page.PostBack("lb_print");
         page.Tick("chk_grandtot", true);
+        page.Tick("cbincbaslop", true);
         page.Click("btnprintsave");
 
         page = ReportFor("2");
@@ -79,6 +82,24 @@ public class SettingsTests
         Assert.Contains("<td>Principal</td><td>Accountant</td>", view);
         // Begins With Total: the total row comes right after the header.
         Assert.Contains("</thead><tbody><tr><td>Total</td>", view);
+        // Header and footer on the first and last page only: outside thead and tfoot.
+        Assert.Matches("<div>Ooty</div>.*<table border=\"1\"[^>]*><thead><tr><th>S.No</th>", view);
+        Assert.Matches("</tbody></table><table[^>]*><tr><td>Principal</td>", view);
+        Assert.DoesNotContain("<tfoot>", view);
+        // Include Basic+LOP With Staff Name, and both logos beside the header lines.
+        Assert.Contains("<td>Gopal N (Basic 28000, LOP 0)</td>", view);
+        Assert.Contains("<td>Total</td><td></td><td></td>", view);
+        Assert.Matches("<img class=\"leftlogo\" src=\"/images/blank_logo.png\" alt=\"\" /></td><td[^>]*><div>Hill View Engineering College</div><div>Ooty</div></td><td[^>]*><img class=\"rightlogo\" src=\"/images/blank_logo.png\"", view);
+        Assert.Equal("image/png", new System.Net.Http.HttpClient().GetAsync(new System.Uri(new System.Uri(PageSession.Url), "/images/blank_logo.png")).Result.Content.Headers.ContentType.MediaType);
+
+        page.PostBack("lb_print");
+        page.Tick("chk_showheader", true);
+        page.Tick("chk_showfooter", true);
+        page.Click("btnprintsave");
+        page.Click("btnprintmaster");
+        view = page.Html.Substring(page.Html.IndexOf("class=\"printview\""));
+        Assert.Matches("<table border=\"1\"[^>]*><thead><tr><td colspan=\"99\"><table[^>]*><tr><td><img class=\"leftlogo\"[^<]*</td><td[^>]*><div>Hill View", view);
+        Assert.Contains("<tfoot><tr><td colspan=\"99\"><table style=\"width:100%\"><tr><td>Principal</td>", view);
     }
 
     [Fact]

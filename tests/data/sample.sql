@@ -2,8 +2,8 @@
 -- November and December 2026; S004 relieved, S005 part-time, S006 with salary on hold in
 -- December, S001 with a loan.
 INSERT INTO collinfo VALUES
- (1,'Sri Vidya Arts and Science College','Anna University','AICTE','12 College Road','Near Bus Stand','Coimbatore','Coimbatore','Tamil Nadu','641001','0422-1234567','0422-1234568','office@svasc.example','www.svasc.example'),
- (2,'Hill View Engineering College','Anna University','AICTE','4 Hill Street',NULL,'Ooty','Nilgiris','Tamil Nadu','643001','0423-7654321',NULL,'office@hvec.example','www.hvec.example');
+ (1,'Sri Vidya Arts and Science College','Anna University','AICTE','12 College Road','Near Bus Stand','Coimbatore','Coimbatore','Tamil Nadu','641001','0422-1234567','0422-1234568','office@svasc.example','www.svasc.example','images/blank_logo.png','images/blank_logo.png'),
+ (2,'Hill View Engineering College','Anna University','AICTE','4 Hill Street',NULL,'Ooty','Nilgiris','Tamil Nadu','643001','0423-7654321',NULL,'office@hvec.example','www.hvec.example','images/blank_logo.png','images/blank_logo.png');
 INSERT INTO college_bank (bank_pk,college_code,bankname,branch,accno) VALUES
  (1,1,'State Bank','Town Branch','1000200030'),(2,1,'Canara Bank','Main Branch','5000600070'),(3,2,'Indian Bank','Ooty','7000800090');
 INSERT INTO hrdept_master VALUES

@@ -817,7 +817,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         var pays = staff.Select(payfigures).ToList();
         if (!havepay(staff, pays))
             return;
-        string header = string.Concat(headerlines().Select(l => "<div>" + HttpUtility.HtmlEncode(l) + "</div>"));
+        string header = headerhtml();
         var heads = Select("select head_code, head_name, head_type from pay_heads order by head_type, priority, head_code").Rows.Cast<DataRow>().ToList();
         var amounts = headamounts(ddl_mon.SelectedValue, ddl_year.SelectedValue);
         var slips = new List<string>();
@@ -908,7 +908,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             return;
         // The certificate's own print settings: page numbers, and the header on every page or the first only.
         bool pagenumbers = printsetting("certprint", 0), headerall = printsetting("certprint", 1);
-        string header = string.Concat(headerlines().Select(l => "<div>" + HttpUtility.HtmlEncode(l) + "</div>"));
+        string header = headerhtml();
         var pages = new List<string>();
         foreach (DataRow p in pays)
         {
@@ -1394,10 +1394,11 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         return rows;
     }
 
-    /// <summary>The college's header lines chosen in Header Settings.</summary>
-    List<string> headerlines()
+    /// <summary>The college's header lines and logos (URLs, "" for none) chosen in Header Settings.</summary>
+    List<string> headerlines(out string leftlogo, out string rightlogo)
     {
         var lines = new List<string>();
+        leftlogo = rightlogo = "";
         DataTable dt = Select("select * from collinfo where college_code=@p0", collegecode);
         if (dt.Rows.Count == 0)
             return lines;
@@ -1407,13 +1408,25 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             string.Join(", ", new[] { c["address1"], c["address2"] }.Where(a => a != DBNull.Value)), Convert.ToString(c["city"]),
             c["district"] + ", " + c["state"] + " - " + c["pincode"], "Phone: " + c["phoneno"] + (c["faxno"] == DBNull.Value ? "" : " Fax: " + c["faxno"]),
             "E-Mail: " + c["email"] + " Web Site: " + c["website"] };
-        foreach (string v in (setting("header") ?? "0").Split(','))
+        string[] chosen = (setting("header") ?? "0").Split(',');
+        foreach (string v in chosen)
         {
             int i;
             if (int.TryParse(v, out i) && i < texts.Length)
                 lines.Add(texts[i]);
         }
+        // Values 8 and 9 are the right and left logos: image paths relative to the site root.
+        Func<string, string, string> logo = (value, column) => chosen.Contains(value) && Convert.ToString(c[column]) != "" ? ResolveUrl("~/" + c[column]) : "";
+        rightlogo = logo("8", "right_logo");
+        leftlogo = logo("9", "left_logo");
         return lines;
+    }
+
+    string headerhtml()
+    {
+        string leftlogo, rightlogo;
+        List<string> lines = headerlines(out leftlogo, out rightlogo);
+        return ASP.usercontrols_printmaster_ascx.HeaderHtml(lines, leftlogo, rightlogo);
     }
 
     void showprint(ASP.usercontrols_printmaster_ascx print)
@@ -1423,9 +1436,21 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             alert("No Records Found");
             return;
         }
-        print.HeaderLines = headerlines();
+        print.HeaderLines = headerlines(out print.LeftLogo, out print.RightLogo);
         print.Title = "Individual Salary Report - " + ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue;
         print.Rows = reportrows();
+        int name = print.Rows[0].IndexOf(cblcolumnorder.Items.FindByValue("2").Text);
+        if (printsetting("print", 4) && name >= 0)
+        {
+            // Include Basic+LOP With Staff Name: each staff row's name carries the month's basic pay and LOP days.
+            var pay = Select("select staff_code, basic_pay, lop_days from monthlypay where pay_month=@p0 and pay_year=@p1", ddl_mon.SelectedValue, ddl_year.SelectedValue)
+                .Rows.Cast<DataRow>().ToDictionary(p => Convert.ToString(p["staff_code"]));
+            foreach (int r in staffrows())
+            {
+                DataRow p = pay[fpsalary.Sheets[0].Cells[r, 0].Tag];
+                print.Rows[r + 1][name] += " (Basic " + fmt(dec(p["basic_pay"])) + ", LOP " + fmt(dec(p["lop_days"])) + ")";
+            }
+        }
         print.Footer = setting("footer") ?? "";
         print.PageNumbers = printsetting("print", 0);
         print.HeaderAllPages = printsetting("print", 1);
