@@ -829,8 +829,8 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
                     .Select(h => HttpUtility.HtmlEncode(Convert.ToString(h["head_name"])) + "</td><td>" + fmt(amount(amounts, code, Convert.ToString(h["head_code"]))))) + "</td></tr>";
             string slip = "<div class=\"payslip\" style=\"page-break-after:always\">" + header + "<h3>Pay Slip - " + monthyear + "</h3><table>"
                 + "<tr><td>Staff Code</td><td>" + code + "</td><td>Name</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(p["staff_name"])) + "</td></tr>"
-                + "<tr><td>Designation</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(Select("select desig_name from desig_master where desig_code=@p0", p["desig_code"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()))
-                + "</td><td>Department</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(Select("select dept_name from hrdept_master where dept_code=@p0", p["dept_code"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault())) + "</td></tr>"
+                + "<tr><td>Designation</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(p["desig_name"]))
+                + "</td><td>Department</td><td>" + HttpUtility.HtmlEncode(Convert.ToString(p["dept_name"])) + "</td></tr>"
                 + "<tr><td>Bank</td><td>" + p["bank_name"] + "</td><td>Account No</td><td>" + p["accno"] + "</td></tr>"
                 + "<tr><td>PF No</td><td>" + p["pfno"] + "</td><td>ESI No</td><td>" + p["esino"] + "</td></tr><tr><td>PAN No</td><td>" + p["panno"] + "</td><td>UAN No</td><td>" + p["uanno"] + "</td></tr>"
                 + "<tr><td>Working Days</td><td>" + fmt(dec(p["working_days"])) + "</td><td>Present Days</td><td>" + fmt(dec(p["present_days"])) + "</td></tr><tr><td>LOP Days</td><td>" + fmt(dec(p["lop_days"])) + "</td></tr></table>"
@@ -912,9 +912,8 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         var pages = new List<string>();
         foreach (DataRow p in pays)
         {
-            string desig = Convert.ToString(Select("select desig_name from desig_master where desig_code=@p0", p["desig_code"]).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault());
             pages.Add("<div class=\"certificate\" style=\"page-break-after:always\">" + (headerall || pages.Count == 0 ? header : "") + "<h3>Salary Certificate</h3><p>This is to certify that "
-                + HttpUtility.HtmlEncode(p["title"] + " " + p["staff_name"]) + " (" + p["staff_code"] + "), " + HttpUtility.HtmlEncode(desig) + ", is working in this institution since "
+                + HttpUtility.HtmlEncode(p["title"] + " " + p["staff_name"]) + " (" + p["staff_code"] + "), " + HttpUtility.HtmlEncode(Convert.ToString(p["desig_name"])) + ", is working in this institution since "
                 + date(p["join_date"]) + ". The salary for " + monthyear + " is: Gross Pay " + fmt(dec(p["gross"])) + ", Total Deduction " + fmt(dec(p["deduction"]))
                 + ", Net Pay " + fmt(dec(p["gross"]) - dec(p["deduction"])) + ".</p>" + (pagenumbers ? "<div>Page " + (pages.Count + 1) + " of " + pays.Count + "</div>" : "") + "</div>");
         }
@@ -1466,12 +1465,13 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         return staffrows().Where(r => sheet.Cells[r, 0].Text == "1").Select(r => sheet.Cells[r, 0].Tag).ToList();
     }
 
-    /// <summary>A staff member's details and pay for the chosen month (gross, deduction); null where there is no pay.</summary>
+    /// <summary>A staff member's details, designation and department names and pay for the chosen month (gross, deduction); null where there is no pay.</summary>
     DataRow payfigures(string code)
     {
-        DataTable dt = Select("select s.*, p.*, p.basic_pay + p.grade_pay + ifnull(sum(case when h.head_type='A' then d.amount end), 0) gross,"
+        DataTable dt = Select("select s.*, p.*, g.desig_name, t.dept_name, p.basic_pay + p.grade_pay + ifnull(sum(case when h.head_type='A' then d.amount end), 0) gross,"
             + " ifnull(sum(case when h.head_type='D' then d.amount end), 0) deduction from staffmaster s"
             + " join monthlypay p on p.staff_code=s.staff_code and p.pay_month=@p1 and p.pay_year=@p2"
+            + " left join desig_master g on g.desig_code=s.desig_code left join hrdept_master t on t.dept_code=s.dept_code"
             + " left join monthlypay_detail d on d.staff_code=p.staff_code and d.pay_month=p.pay_month and d.pay_year=p.pay_year"
             + " left join pay_heads h on h.head_code=d.head_code where s.staff_code=@p0 group by s.staff_code", code, ddl_mon.SelectedValue, ddl_year.SelectedValue);
         return dt.Rows.Count == 0 ? null : dt.Rows[0];
