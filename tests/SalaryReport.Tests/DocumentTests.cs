@@ -6,10 +6,7 @@ public class DocumentTests
 {
     static PageSession ReportWith(string box = null)
     {
-        var page = PageSession.Open();
-        page.Set("ddl_mon", "12");
-        page.Set("ddl_year", "2026");
-        page.PostBack("ddl_mon");
+        var page = PageSession.OpenFor(12);
         if (box != null)
         {
             page.Tick(box, true);

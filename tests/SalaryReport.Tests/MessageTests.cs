@@ -15,10 +15,7 @@ public class MessageTests
 
     static PageSession ReportWith(string box)
     {
-        var page = PageSession.Open();
-        page.Set("ddl_mon", "12");
-        page.Set("ddl_year", "2026");
-        page.PostBack("ddl_mon");
+        var page = PageSession.OpenFor(12);
         page.Tick(box, true);
         page.Click("btngo");
         return page;

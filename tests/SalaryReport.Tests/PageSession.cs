@@ -27,6 +27,16 @@ public sealed class PageSession
         return s;
     }
 
+    /// <summary>Opens the page and chooses the month of 2026 that the sample data holds.</summary>
+    public static PageSession OpenFor(int month)
+    {
+        var page = Open();
+        page.Set("ddl_mon", month.ToString());
+        page.Set("ddl_year", "2026");
+        page.PostBack("ddl_mon");
+        return page;
+    }
+
     void Take(HttpResponseMessage response)
     {
         Response = response;

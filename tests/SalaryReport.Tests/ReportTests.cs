@@ -5,19 +5,10 @@ namespace SalaryReport.Tests;
 
 public class ReportTests
 {
-    static PageSession OpenFor(int month)
-    {
-        var page = PageSession.Open();
-        page.Set("ddl_mon", month.ToString());
-        page.Set("ddl_year", "2026");
-        page.PostBack("ddl_mon");
-        return page;
-    }
-
     [Fact]
     public void GoGivesTheStaffValuesAndTotalsInTheChosenColumnOrder()
     {
-        var page = OpenFor(12);
+        var page = PageSession.OpenFor(12);
         page.Tick("cblcolumnorder$2", true);
         page.PostBack("cblcolumnorder$2");
         page.Tick("cblcolumnorder$1", true);
@@ -39,7 +30,7 @@ public class ReportTests
     [Fact]
     public void FilterThatMatchesNobodyGivesTheMessage()
     {
-        var page = OpenFor(12);
+        var page = PageSession.OpenFor(12);
         page.Tick("cb_dept", false);
         page.PostBack("cb_dept");
         page.Click("btngo");
@@ -72,7 +63,7 @@ public class ReportTests
     [InlineData("Staff Wise Priority", "S002,S003,S001")]
     public void OrderByChangesTheRowOrder(string order, string codes)
     {
-        var page = OpenFor(12);
+        var page = PageSession.OpenFor(12);
         page.Set("ddlorder", order);
         page.Click("btngo");
         Assert.Equal(codes, string.Join(",", page.Grid("fpsalary").Skip(1).Take(3).Select(r => r[2])));
@@ -81,7 +72,7 @@ public class ReportTests
     [Fact]
     public void TheGridsSelectAllBoxTicksEveryRow()
     {
-        var page = OpenFor(12);
+        var page = PageSession.OpenFor(12);
         page.Click("btngo");
         page.Tick("fpsalary$-1$0", true);
         page.PostBack("fpsalary$shown", "ButtonCommand:-1:0");

@@ -8,12 +8,9 @@ public class SettingsTests
 {
     static PageSession ReportFor(string college = "1")
     {
-        var page = PageSession.Open();
+        var page = PageSession.OpenFor(12);
         page.Set("ddlcollege", college);
         page.PostBack("ddlcollege");
-        page.Set("ddl_mon", "12");
-        page.Set("ddl_year", "2026");
-        page.PostBack("ddl_mon");
         page.Click("btngo");
         return page;
     }
