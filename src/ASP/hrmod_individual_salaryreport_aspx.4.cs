@@ -99,8 +99,8 @@ namespace ASP {
             // when server code shows it. The string must match the ID set in
             // __BuildControlhidden2.
             @__ctrl.TargetControlID = "hidden2";
-            // This must equal the ID given in __BuildControljairam ("telvoza"), not that method's
-            // name. The extender looks up the panel by this ID string.
+            // This must equal the ID given in __BuildControltelvoza. The extender looks up the
+            // panel by this ID string.
             @__ctrl.PopupControlID = "telvoza";
 
             return @__ctrl;
@@ -260,11 +260,10 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Builds the SMS confirmation pop-up. The method name differs from the control, but the
-        /// field and ID it sets are telvoza, and modalpopupex1 refers to that ID.
+        /// Builds the SMS confirmation pop-up telvoza; modalpopupex1 refers to its ID.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.Panel __BuildControljairam() {
+        private System.Web.UI.WebControls.Panel __BuildControltelvoza() {
             System.Web.UI.WebControls.Panel @__ctrl;
 
             @__ctrl = new System.Web.UI.WebControls.Panel();

@@ -435,7 +435,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<br />\r\n        </center>\r\n        "));
             @__parser.AddParsedSubObject(this.__BuildControlhidden2());
             @__parser.AddParsedSubObject(this.__BuildControlmodalpopupex1());
-            @__parser.AddParsedSubObject(this.__BuildControljairam());
+            @__parser.AddParsedSubObject(this.__BuildControltelvoza());
             @__parser.AddParsedSubObject(this.__BuildControlhidden3());
             @__parser.AddParsedSubObject(this.__BuildControlmodalpoppupemail());
             @__parser.AddParsedSubObject(this.__BuildControlpanelsuper());
