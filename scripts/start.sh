@@ -4,7 +4,7 @@
 # Ports are settings: DB_PORT, FCGI_PORT, WEB_PORT, SMS_PORT (web.config names the same ones).
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
-SITE=$ROOT/src/_ogvpclm4aff_SolbeRa/_Webste_Jh9text2jlara_beckend
+SITE=$ROOT/src/Website
 RUN=$ROOT/run
 DB_PORT=${DB_PORT:-3307} FCGI_PORT=${FCGI_PORT:-9007} WEB_PORT=${WEB_PORT:-8080} SMS_PORT=${SMS_PORT:-8025}
 mkdir -p "$RUN/log" /tmp/salaryreport-mail
