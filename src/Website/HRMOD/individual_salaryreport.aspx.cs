@@ -1004,7 +1004,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             }
             string figures = "Gross " + fmt(dec(pay["gross"])) + ", Deduction " + fmt(dec(pay["deduction"])) + ", Net Pay " + fmt(dec(pay["gross"]) - dec(pay["deduction"]));
             string[] texts = {
-                "Dear " + pay["staff_name"] + ", your salary for " + ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue + ": " + figures,
+                "Dear " + pay["staff_name"] + ", your salary for " + monthyear + ": " + figures,
                 txtsms.Text.Trim() + " " + figures, txtsms.Text.Trim(), txtsms.Text.Trim() + " LOP Days " + fmt(dec(pay["lop_days"])) };
             using (var client = new System.Net.WebClient())
             {
@@ -1436,7 +1436,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             return;
         }
         print.HeaderLines = headerlines(out print.LeftLogo, out print.RightLogo);
-        print.Title = "Individual Salary Report - " + ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue;
+        print.Title = "Individual Salary Report - " + monthyear;
         print.Rows = reportrows();
         int name = print.Rows[0].IndexOf(cblcolumnorder.Items.FindByValue("2").Text);
         if (printsetting("print", 4) && name >= 0)
