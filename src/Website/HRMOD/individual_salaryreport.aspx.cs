@@ -605,7 +605,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         for (int r = 0; r < relieved.Count; r++)
         {
             DataRow p = relieved[r];
-            decimal net = dec(p["gross"]) - dec(p["deduction"]), gratuity = dec(p["gratuity"]);
+            decimal net = netpay(p), gratuity = dec(p["gratuity"]);
             decimal loan = dec(Select("select ifnull(sum(scheme_amount - paid_amount), 0) from staffloan where staff_code=@p0", p["staff_code"]).Rows[0][0]);
             string[] values = { Convert.ToString(p["staff_code"]), Convert.ToString(p["staff_name"]), fmt(net), fmt(gratuity), fmt(loan), fmt(net + gratuity - loan) };
             for (int c = 0; c < values.Length; c++)
@@ -836,7 +836,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
                 + "<tr><td>Working Days</td><td>" + fmt(dec(p["working_days"])) + "</td><td>Present Days</td><td>" + fmt(dec(p["present_days"])) + "</td></tr><tr><td>LOP Days</td><td>" + fmt(dec(p["lop_days"])) + "</td></tr></table>"
                 + "<table><tr><th colspan=\"2\">Earnings</th></tr>" + rows("A") + "</table><table><tr><th colspan=\"2\">Deductions</th></tr>" + rows("D") + "</table>"
                 + "<table><tr><td>Gross Pay</td><td>" + fmt(dec(p["gross"])) + "</td></tr><tr><td>Total Deduction</td><td>" + fmt(dec(p["deduction"])) + "</td></tr><tr><td>Net Pay</td><td>"
-                + fmt(dec(p["gross"]) - dec(p["deduction"])) + "</td></tr></table></div>";
+                + fmt(netpay(p)) + "</td></tr></table></div>";
             slips.Add(slip);
             if (chkmail.Checked && Convert.ToString(p["email"]) != "")
                 sendmail(Convert.ToString(p["email"]), "Pay Slip - " + monthyear, slip, true);
@@ -915,7 +915,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
             pages.Add("<div class=\"certificate\" style=\"page-break-after:always\">" + (headerall || pages.Count == 0 ? header : "") + "<h3>Salary Certificate</h3><p>This is to certify that "
                 + HttpUtility.HtmlEncode(p["title"] + " " + p["staff_name"]) + " (" + p["staff_code"] + "), " + HttpUtility.HtmlEncode(Convert.ToString(p["desig_name"])) + ", is working in this institution since "
                 + date(p["join_date"]) + ". The salary for " + monthyear + " is: Gross Pay " + fmt(dec(p["gross"])) + ", Total Deduction " + fmt(dec(p["deduction"]))
-                + ", Net Pay " + fmt(dec(p["gross"]) - dec(p["deduction"])) + ".</p>" + (pagenumbers ? "<div>Page " + (pages.Count + 1) + " of " + pays.Count + "</div>" : "") + "</div>");
+                + ", Net Pay " + fmt(netpay(p)) + ".</p>" + (pagenumbers ? "<div>Page " + (pages.Count + 1) + " of " + pays.Count + "</div>" : "") + "</div>");
         }
         printdocument("Salary Certificate", pages);
     }
@@ -1002,7 +1002,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
                 skipped++;
                 continue;
             }
-            string figures = "Gross " + fmt(dec(pay["gross"])) + ", Deduction " + fmt(dec(pay["deduction"])) + ", Net Pay " + fmt(dec(pay["gross"]) - dec(pay["deduction"]));
+            string figures = "Gross " + fmt(dec(pay["gross"])) + ", Deduction " + fmt(dec(pay["deduction"])) + ", Net Pay " + fmt(netpay(pay));
             string[] texts = {
                 "Dear " + pay["staff_name"] + ", your salary for " + monthyear + ": " + figures,
                 txtsms.Text.Trim() + " " + figures, txtsms.Text.Trim(), txtsms.Text.Trim() + " LOP Days " + fmt(dec(pay["lop_days"])) };
@@ -1496,6 +1496,12 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
     string monthyear
     {
         get { return ddl_mon.SelectedItem.Text + " " + ddl_year.SelectedValue; }
+    }
+
+    /// <summary>Net pay from a row of payfigures.</summary>
+    static decimal netpay(DataRow pay)
+    {
+        return dec(pay["gross"]) - dec(pay["deduction"]);
     }
 
     /// <summary>Says which picked staff member has no pay for the month, if one has none.</summary>
