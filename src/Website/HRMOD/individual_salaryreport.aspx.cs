@@ -818,7 +818,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         if (!havepay(staff, pays))
             return;
         string header = headerhtml();
-        var heads = Select("select head_code, head_name, head_type from pay_heads order by head_type, priority, head_code").Rows.Cast<DataRow>().ToList();
+        var heads = payheads().ToList();
         var amounts = headamounts(ddl_mon.SelectedValue, ddl_year.SelectedValue);
         var slips = new List<string>();
         foreach (DataRow p in pays)
@@ -1153,6 +1153,12 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         return Enumerable.Range(0, sheet.RowCount).Where(r => sheet.Cells[r, 0].Tag != null);
     }
 
+    /// <summary>The pay heads, allowances before deductions, in their print order.</summary>
+    static IEnumerable<DataRow> payheads()
+    {
+        return Select("select head_code, head_name, head_type from pay_heads order by head_type, priority, head_code").Rows.Cast<DataRow>();
+    }
+
     /// <summary>Each staff member's amount for each pay head in the month.</summary>
     static Dictionary<string, Dictionary<string, decimal>> headamounts(string month, string year)
     {
@@ -1272,7 +1278,7 @@ public partial class Individual_SalaryReport : System.Web.UI.Page
         var amounts = headamounts(month, year);
         var codes = staff.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["staff_code"])).ToList();
         // A head that is zero for everyone is left out unless Include Zero Amount (or, for deductions, Deduction All) is ticked.
-        var heads = Select("select head_code, head_name, head_type from pay_heads order by head_type, priority, head_code").Rows.Cast<DataRow>()
+        var heads = payheads()
             .Where(h => chk_amnt.Checked || (cb_deduct.Checked && Convert.ToString(h["head_type"]) == "D")
                 || codes.Any(c => amount(amounts, c, Convert.ToString(h["head_code"])) != 0)).ToList();
 
